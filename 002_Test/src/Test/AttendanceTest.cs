@@ -1,0 +1,111 @@
+using Renvolix.OpenErpNet.Entities;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Renvolix.OpenErpNet.Test
+{
+    [TestClass]
+    public class AttendanceTest
+    {
+        private const string server = "http://192.168.11.129:8069";
+
+        [TestMethod]
+        public void processAttendance() 
+        { 
+            var att = new {        
+                id = "55555555", 
+                sourceId = "111111111",
+                when = DateTime.Now
+                };
+            var service = new OpenErpService(server, "XXX", "admin", "admin");
+
+            var employe = service.GetEntities<Employee>(e => e.IdentificationNumber.StartsWith(att.id)).FirstOrDefault();
+            var attendanceActionValues = new List<string>();
+            attendanceActionValues.Add("sign_in");
+            attendanceActionValues.Add("sign_out");
+            var attendance = service.GetEntities<Attendance>
+                (a => a.EmployeeId == employe.id && a.Date < att.when 
+                && attendanceActionValues.Contains(a.Action))
+                .FirstOrDefault();
+                
+            var sheet = service.GetEntities<Sheet>(a => a.DateFrom <= att.when && att.when <= a.DateTo 
+                && a.EmployeeId == employe.id ).FirstOrDefault();
+            if (sheet == null)
+            {
+                sheet = new Sheet();
+                var day = att.when;
+                while (day.DayOfWeek != DayOfWeek.Monday)
+                {
+                    day = day.AddDays(-1);
+                }
+                sheet.DateFrom = day;
+
+                day = att.when;
+                while (day.DayOfWeek != DayOfWeek.Sunday)
+                {
+                    day = day.AddDays(1);
+                }
+                sheet.DateTo = day;
+
+                sheet.EmployeeId = employe.id;
+                sheet.UserId = employe.UserId.GetValueOrDefault();
+
+                service.AddEntity(sheet);
+            }
+
+            var analcAcc = service.GetEntities<AnalyticAccount>(a => a.TermsAndConditions.StartsWith(att.sourceId)).FirstOrDefault();
+            var newattendance = new Attendance();
+
+            if (attendance == null)
+            {
+                newattendance.Action = "sign_in";
+            }
+            else 
+            {
+                if (attendance.Action.Equals("sign_in"))
+                {
+                    newattendance.Action = "sign_out";
+                }
+                else
+                {
+                    newattendance.Action = "sign_in";
+                }
+            }
+
+            newattendance.EmployeeId = employe.id;
+            newattendance.Date = att.when.ToUniversalTime();
+
+            if (newattendance.Action.Equals("sign_out"))
+            {
+                TimeSpan t = att.when.ToUniversalTime() - attendance.Date;
+                var timesheet = new Timesheet();
+                timesheet.Contract = analcAcc.Id;
+                timesheet.Description = "";
+                timesheet.TotalTime = (double)t.Hours + Math.Round((double)t.Minutes / 60, 2);
+                timesheet.UserId = employe.UserId.GetValueOrDefault();
+                timesheet.Date = att.when.ToUniversalTime();
+                timesheet.SheetId = sheet.Id;
+
+                service.AddEntity(timesheet);
+            }
+
+            service.AddEntity(newattendance);
+
+        }
+
+        [TestMethod]
+        public void Test_Collection_contains_method()
+        {
+            var employe = new Employee();
+            var service = new OpenErpService(server, "POLTEST", "admin", "admin");
+
+            var attendanceActionValues = new List<string>();
+            attendanceActionValues.Add("sign_in");
+            attendanceActionValues.Add("sign_out");
+            var attendance = service.GetEntities<Attendance>(a => attendanceActionValues.Contains(a.Action)).FirstOrDefault();
+        }
+
+    }
+}
