@@ -271,7 +271,7 @@ namespace Renvolix.OpenErpNet.Templates
         }
 
         DateTime? _date_from;
-        [OpenErpMap(OpenErpType.Datetime)]
+        [OpenErpMap(OpenErpType.DateTime)]
         public DateTime? date_from
         {
             get { return _date_from; }

@@ -44,9 +44,9 @@ namespace Renvolix.OpenErpNet.Templates
         private ir_module_module _Module = default(ir_module_module);
         
         public int id { get { return  _id; } set { _id = value; } }
-        [OpenErpMap(OpenErpType.Datetime)]
+        [OpenErpMap(OpenErpType.DateTime)]
         public DateTime? date_init { get { return  _date_init; } set { _date_init = value; } }
-        [OpenErpMap(OpenErpType.Datetime)]
+        [OpenErpMap(OpenErpType.DateTime)]
         public DateTime? date_update { get { return  _date_update; } set { _date_update = value; } }
         public int? model { get { return  _model; } set { _model = value; } }
         public int? module { get { return  _module; } set { _module = value; } }
@@ -78,9 +78,9 @@ namespace Renvolix.OpenErpNet.Templates
         
         public int id { get { return  _id; } set { _id = value; } }
         public string complete_name { get { return  _complete_name; } set { _complete_name = value; } }
-        [OpenErpMap(OpenErpType.Datetime)]
+        [OpenErpMap(OpenErpType.DateTime)]
         public DateTime? date_init { get { return  _date_init; } set { _date_init = value; } }
-        [OpenErpMap(OpenErpType.Datetime)]
+        [OpenErpMap(OpenErpType.DateTime)]
         public DateTime? date_update { get { return  _date_update; } set { _date_update = value; } }
         public string display_name { get { return  _display_name; } set { _display_name = value; } }
         public string model { get { return  _model; } set { _model = value; } }
@@ -168,9 +168,9 @@ namespace Renvolix.OpenErpNet.Templates
         private ir_module_module _Module = default(ir_module_module);
         
         public int id { get { return  _id; } set { _id = value; } }
-        [OpenErpMap(OpenErpType.Datetime)]
+        [OpenErpMap(OpenErpType.DateTime)]
         public DateTime? date_init { get { return  _date_init; } set { _date_init = value; } }
-        [OpenErpMap(OpenErpType.Datetime)]
+        [OpenErpMap(OpenErpType.DateTime)]
         public DateTime? date_update { get { return  _date_update; } set { _date_update = value; } }
         public int? model { get { return  _model; } set { _model = value; } }
         public int? module { get { return  _module; } set { _module = value; } }

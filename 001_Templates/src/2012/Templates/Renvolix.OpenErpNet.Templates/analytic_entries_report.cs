@@ -133,7 +133,7 @@ namespace Renvolix.OpenErpNet.Templates
         /// Type: date <br />
         /// Providing OpenErp Field Name: date <br />
         /// </summary>
-        [OpenErpMapAttribute(OpenErpType.date)]
+        [OpenErpMapAttribute(OpenErpType.Date)]
         public System.Nullable<System.DateTime> date
         {
             get
