@@ -1,5 +1,14 @@
 #!/usr/bin/env bash
-# Builds the library.
+# Builds the library and runs its tests against the stand-in OpenERP server, started here and
+# stopped at the end.
 set -eu
 cd "$(dirname "$0")"
-dotnet build 001_Templates/src/Renvolix.OpenErpNet.csproj
+dotnet build 002_Test/src/Test/Renvolix.OpenErpNet.Test.csproj
+python3 stubs/openerp/server.py 8069 POLTEST &
+server=$!
+trap 'kill $server' EXIT
+for _ in $(seq 50); do
+  (exec 3<>/dev/tcp/127.0.0.1/8069) 2>/dev/null && break
+  sleep 0.2
+done
+dotnet test --no-build 002_Test/src/Test/Renvolix.OpenErpNet.Test.csproj

@@ -10,6 +10,7 @@ import json
 import os
 import re
 import sys
+from socketserver import ThreadingMixIn
 from xmlrpc.client import Fault
 from xmlrpc.server import MultiPathXMLRPCServer, SimpleXMLRPCDispatcher, SimpleXMLRPCRequestHandler
 
@@ -134,15 +135,22 @@ def compare(stored, operator, value):
     return operations[operator](stored, value)
 
 
+class Handler(SimpleXMLRPCRequestHandler):
+    rpc_paths = ("/xmlrpc/common", "/xmlrpc/object")
+    protocol_version = "HTTP/1.1"  # keeps the client's connection open between calls
+
+
+class Server(ThreadingMixIn, MultiPathXMLRPCServer):
+    daemon_threads = True
+
+
 def main():
     port = int(sys.argv[1]) if len(sys.argv) > 1 else 8069
     database = sys.argv[2] if len(sys.argv) > 2 else "POLTEST"
     with open(os.path.join(os.path.dirname(os.path.abspath(__file__)), "data.json")) as f:
         openerp = OpenErp(database, json.load(f))
-    paths = {"/xmlrpc/common": openerp.login, "/xmlrpc/object": openerp.execute}
-    handler = type("Handler", (SimpleXMLRPCRequestHandler,), {"rpc_paths": tuple(paths)})
-    server = MultiPathXMLRPCServer(("127.0.0.1", port), handler, logRequests=False, allow_none=True)
-    for path, function in paths.items():
+    server = Server(("127.0.0.1", port), Handler, logRequests=False, allow_none=True)
+    for path, function in (("/xmlrpc/common", openerp.login), ("/xmlrpc/object", openerp.execute)):
         dispatcher = SimpleXMLRPCDispatcher(allow_none=True)
         dispatcher.register_function(function, function.__name__)
         server.add_dispatcher(path, dispatcher)

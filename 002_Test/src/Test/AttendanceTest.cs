@@ -9,7 +9,7 @@ namespace Renvolix.OpenErpNet.Test
     [TestClass]
     public class AttendanceTest
     {
-        private const string server = "http://192.168.11.129:8069";
+        private static readonly string server = TestSettings.Url;
 
         [TestMethod]
         public void processAttendance() 
@@ -19,7 +19,7 @@ namespace Renvolix.OpenErpNet.Test
                 sourceId = "111111111",
                 when = DateTime.Now
                 };
-            var service = new OpenErpService(server, "XXX", "admin", "admin");
+            var service = new OpenErpService(server, TestSettings.Database, "admin", "admin");
 
             var employe = service.GetEntities<Employee>(e => e.IdentificationNumber.StartsWith(att.id)).FirstOrDefault();
             var attendanceActionValues = new List<string>();

@@ -7,7 +7,7 @@ namespace Renvolix.OpenErpNet.Test
     [TestClass]
     public class ModelTest
     {
-        private const string OpenErpServer = "http://192.168.73.128:8069";
+        private static readonly string OpenErpServer = TestSettings.Url;
         private const string OpenerpDataBase = "POLTEST";
         private const string OpenerpUser = "admin";
         private const string OpenerpPass = "admin";
