@@ -86,6 +86,11 @@ namespace Renvolix.OpenErpNet
             return type.IsGenericType && type.GetGenericTypeDefinition() == typeof(ICollection<>) ? type.GetGenericArguments()[0] : null;
         }
 
+        internal static IList NewList(Type itemType)
+        {
+            return (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+        }
+
         /// <summary>A value as the server takes it: dates as strings, null as False.</summary>
         internal static object ToWire(PropertyInfo property, object value)
         {
@@ -121,11 +126,12 @@ namespace Renvolix.OpenErpNet
             if (itemType != null)
             {
                 // one2many / many2many: the ids, as entities that Include fills
-                var items = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+                var items = NewList(itemType);
+                var idProperty = IdProperty(itemType);
                 foreach (var id in (object[])value)
                 {
                     var item = Activator.CreateInstance(itemType);
-                    IdProperty(itemType).SetValue(item, id);
+                    idProperty.SetValue(item, id);
                     items.Add(item);
                 }
                 return items;

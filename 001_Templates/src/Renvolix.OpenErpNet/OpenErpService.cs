@@ -82,7 +82,7 @@ namespace Renvolix.OpenErpNet
                 {
                     if (collections[i] != null)
                     {
-                        var items = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+                        var items = EntityFactory.NewList(itemType);
                         foreach (var item in collections[i])
                         {
                             items.Add(related[EntityFactory.IdOf(item)]);
