@@ -29,7 +29,7 @@ namespace CookComputing.XmlRpc
             using (var response = http.Send(new HttpRequestMessage(HttpMethod.Post, Url) { Content = content }))
             {
                 response.EnsureSuccessStatusCode();
-                var answer = XDocument.Load(response.Content.ReadAsStream()).Root;
+                var answer = XDocument.Load(response.Content.ReadAsStream(), LoadOptions.PreserveWhitespace).Root; // a string of blanks stays
                 var fault = answer.Element("fault");
                 if (fault != null)
                 {

@@ -21,6 +21,7 @@ class OpenErp:
         self.many2one = data["many2one"]
         self.order = data["order"]
         self.records = {model: {r["id"]: r for r in rows} for model, rows in data["records"].items()}
+        self.last_ids = {}  # per model, as a PostgreSQL sequence: an unlinked record's id is not given again
 
     # /xmlrpc/common
     def login(self, db, login, password):
@@ -69,7 +70,7 @@ class OpenErp:
         return [value, self.records.get(relation, {}).get(value, {}).get("name", "")]
 
     def create(self, table, model, values, *unused):
-        id = max(table, default=0) + 1
+        id = self.last_ids[model] = max(max(table, default=0), self.last_ids.get(model, 0)) + 1
         table[id] = dict(values, id=id)
         return id
 
@@ -126,7 +127,9 @@ def compare(stored, operator, value):
         return False
     if operator in ("like", "ilike", "=like", "=ilike"):
         pattern = value if operator.startswith("=") else "%" + value + "%"
-        regex = "".join(".*" if c == "%" else "." if c == "_" else re.escape(c) for c in pattern)
+        # % and _ are wildcards; a backslash takes the next character as it is, as in PostgreSQL
+        regex = "".join(re.escape(escaped) if escaped else ".*" if c == "%" else "." if c == "_" else re.escape(c)
+                        for escaped, c in re.findall(r"\\(.)|(.)", pattern, re.S))
         return re.fullmatch(regex, str(stored), re.S | (re.I if "ilike" in operator else 0)) is not None
     operations = {"<": lambda a, b: a < b, "<=": lambda a, b: a <= b,
                   ">": lambda a, b: a > b, ">=": lambda a, b: a >= b}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Text.RegularExpressions;
 
 namespace Renvolix.OpenErpNet
 {
@@ -100,19 +101,22 @@ namespace Renvolix.OpenErpNet
                     if (call.Object != null && Field(call.Object) != null)
                     {
                         // string.Contains: like wraps the value in % itself
-                        AddTerm(call.Object, "like", call.Arguments[0]);
+                        AddTerm(call.Object, "like", call.Arguments[0], "{0}");
                     }
                     else
                     {
-                        // list.Contains(e.Field) or Enumerable.Contains(list, e.Field)
-                        AddTerm(call.Arguments.Last(), "in", call.Object ?? call.Arguments[0]);
+                        // list.Contains(e.Field), Enumerable.Contains(list, e.Field), or for an array
+                        // MemoryExtensions.Contains(op_Implicit(array), e.Field): the list is the array
+                        var list = call.Object ?? call.Arguments[0];
+                        var span = list as MethodCallExpression;
+                        AddTerm(call.Arguments.Last(), "in", span != null && span.Method.Name == "op_Implicit" ? span.Arguments[0] : list);
                     }
                     return;
             }
             throw new NotSupportedException("No OpenERP domain for " + call);
         }
 
-        // the term (field, op, value); format, if given, makes the value a pattern
+        // the term (field, op, value); format, if given, makes the value a pattern, its own \, % and _ escaped
         private void AddTerm(Expression fieldExpression, string op, Expression valueExpression, string format = null)
         {
             var field = Field(fieldExpression);
@@ -121,7 +125,7 @@ namespace Renvolix.OpenErpNet
                 throw new NotSupportedException("No OpenERP field in " + fieldExpression);
             }
             var value = Evaluate(valueExpression);
-            domain.Add(new[] { EntityFactory.FieldName(field), op, EntityFactory.ToWire(field, format == null ? value : string.Format(format, value)) });
+            domain.Add(new[] { EntityFactory.FieldName(field), op, EntityFactory.ToWire(field, format == null ? value : string.Format(format, Regex.Replace(Convert.ToString(value), @"[\\%_]", @"\$0"))) });
         }
 
         // the property of a member access on the entity, through conversions (nullable, boxing)

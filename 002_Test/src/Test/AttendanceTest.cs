@@ -83,9 +83,9 @@ namespace Renvolix.OpenErpNet.Test
                 var timesheet = new Timesheet();
                 timesheet.Contract = analcAcc.Id;
                 timesheet.Description = "";
-                timesheet.TotalTime = (double)t.Hours + Math.Round((double)t.Minutes / 60, 2);
+                timesheet.TotalTime = Math.Floor(t.TotalHours) + Math.Round((double)t.Minutes / 60, 2);
                 timesheet.UserId = employe.UserId.GetValueOrDefault();
-                timesheet.Date = att.when.ToUniversalTime();
+                timesheet.Date = att.when;
                 timesheet.SheetId = sheet.Id;
 
                 service.AddEntity(timesheet);

@@ -31,6 +31,9 @@ namespace Renvolix.OpenErpNet.Test
             CollectionAssert.AreEqual(new[] { 2 }, ids(e => !(e.id == 1) && e.id < 3));
             CollectionAssert.AreEqual(new[] { 2 }, ids(e => e.id > 1 && e.id < 3));
             CollectionAssert.AreEqual(new[] { 2 }, ids(e => e.id >= 2 && 3 > e.id));
+            var wanted = new[] { 2, 3 };
+            CollectionAssert.AreEqual(new[] { 2 }, ids(e => wanted.Contains(e.id)));
+            CollectionAssert.AreEqual(new int[0], ids(e => e.Name.Contains("_")));
             Assert.ThrowsExactly<NotSupportedException>(() => ids(e => e.Name.Length == 5));
         }
 
@@ -47,6 +50,21 @@ namespace Renvolix.OpenErpNet.Test
 
             var stored = service.GetEntities<Sheet>(s => s.Id == sheet.Id).Single();
             Assert.AreEqual(new DateTime(2020, 1, 12), stored.DateTo);
+            service.DeleteEntity(stored);
+        }
+
+        [TestMethod]
+        public void Test_AddEntity_keeps_blank_strings()
+        {
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var employee = new Employee();
+            employee.Name = "Blank";
+            employee.IdentificationNumber = " ";
+
+            service.AddEntity(employee);
+
+            var stored = service.GetEntities<Employee>(e => e.id == employee.id).Single();
+            Assert.AreEqual(" ", stored.IdentificationNumber);
             service.DeleteEntity(stored);
         }
 
