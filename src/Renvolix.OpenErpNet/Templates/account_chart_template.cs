@@ -34,8 +34,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				int value = this._id;
-				return value;
+				return this._id;
 			}
 			set
 			{
@@ -47,8 +46,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._accountRootId;
-				return value;
+				return this._accountRootId;
 			}
 			set
 			{
@@ -60,8 +58,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._bankAccountViewId;
-				return value;
+				return this._bankAccountViewId;
 			}
 			set
 			{
@@ -73,8 +70,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._codeDigits;
-				return value;
+				return this._codeDigits;
 			}
 			set
 			{
@@ -86,8 +82,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Boolean value = this._completeTaxSet;
-				return value;
+				return this._completeTaxSet;
 			}
 			set
 			{
@@ -99,8 +94,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._name;
-				return value;
+				return this._name;
 			}
 			set
 			{
@@ -112,8 +106,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._parentId;
-				return value;
+				return this._parentId;
 			}
 			set
 			{
@@ -125,8 +118,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountExpenseId;
-				return value;
+				return this._propertyAccountExpenseId;
 			}
 			set
 			{
@@ -138,8 +130,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountExpenseCategId;
-				return value;
+				return this._propertyAccountExpenseCategId;
 			}
 			set
 			{
@@ -151,8 +142,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountExpenseOpeningId;
-				return value;
+				return this._propertyAccountExpenseOpeningId;
 			}
 			set
 			{
@@ -164,8 +154,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountIncomeId;
-				return value;
+				return this._propertyAccountIncomeId;
 			}
 			set
 			{
@@ -177,8 +166,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountIncomeCategId;
-				return value;
+				return this._propertyAccountIncomeCategId;
 			}
 			set
 			{
@@ -190,8 +178,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountIncomeOpeningId;
-				return value;
+				return this._propertyAccountIncomeOpeningId;
 			}
 			set
 			{
@@ -203,8 +190,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountPayableId;
-				return value;
+				return this._propertyAccountPayableId;
 			}
 			set
 			{
@@ -216,8 +202,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._propertyAccountReceivableId;
-				return value;
+				return this._propertyAccountReceivableId;
 			}
 			set
 			{
@@ -229,8 +214,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._taxCodeRootId;
-				return value;
+				return this._taxCodeRootId;
 			}
 			set
 			{
@@ -242,8 +226,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				ICollection<account_tax_template> value = this._taxTemplateIds;
-				return value;
+				return this._taxTemplateIds;
 			}
 			set
 			{
@@ -255,8 +238,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Boolean value = this._visible;
-				return value;
+				return this._visible;
 			}
 			set
 			{
@@ -272,8 +254,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._accountRoot;
-				return value;
+				return this._accountRoot;
 			}
 			set
 			{
@@ -287,8 +268,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._bankAccountView;
-				return value;
+				return this._bankAccountView;
 			}
 			set
 			{
@@ -302,8 +282,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_chart_template value = this._parent;
-				return value;
+				return this._parent;
 			}
 			set
 			{
@@ -317,8 +296,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountExpense;
-				return value;
+				return this._propertyAccountExpense;
 			}
 			set
 			{
@@ -332,8 +310,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountExpenseCateg;
-				return value;
+				return this._propertyAccountExpenseCateg;
 			}
 			set
 			{
@@ -347,8 +324,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountExpenseOpening;
-				return value;
+				return this._propertyAccountExpenseOpening;
 			}
 			set
 			{
@@ -362,8 +338,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountIncome;
-				return value;
+				return this._propertyAccountIncome;
 			}
 			set
 			{
@@ -377,8 +352,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountIncomeCateg;
-				return value;
+				return this._propertyAccountIncomeCateg;
 			}
 			set
 			{
@@ -392,8 +366,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountIncomeOpening;
-				return value;
+				return this._propertyAccountIncomeOpening;
 			}
 			set
 			{
@@ -407,8 +380,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountPayable;
-				return value;
+				return this._propertyAccountPayable;
 			}
 			set
 			{
@@ -422,8 +394,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_template value = this._propertyAccountReceivable;
-				return value;
+				return this._propertyAccountReceivable;
 			}
 			set
 			{
@@ -437,8 +408,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_tax_code_template value = this._taxCodeRoot;
-				return value;
+				return this._taxCodeRoot;
 			}
 			set
 			{

@@ -44,8 +44,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				int value = this._id;
-				return value;
+				return this._id;
 			}
 			set
 			{
@@ -57,8 +56,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._accountId;
-				return value;
+				return this._accountId;
 			}
 			set
 			{
@@ -70,8 +68,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<Double> value = this._amountCurrency;
-				return value;
+				return this._amountCurrency;
 			}
 			set
 			{
@@ -83,8 +80,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._analyticAccountId;
-				return value;
+				return this._analyticAccountId;
 			}
 			set
 			{
@@ -96,8 +92,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<Double> value = this._balance;
-				return value;
+				return this._balance;
 			}
 			set
 			{
@@ -109,8 +104,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._companyId;
-				return value;
+				return this._companyId;
 			}
 			set
 			{
@@ -122,8 +116,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<Double> value = this._credit;
-				return value;
+				return this._credit;
 			}
 			set
 			{
@@ -135,8 +128,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._currencyId;
-				return value;
+				return this._currencyId;
 			}
 			set
 			{
@@ -149,8 +141,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<DateTime> value = this._date;
-				return value;
+				return this._date;
 			}
 			set
 			{
@@ -163,8 +154,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<DateTime> value = this._dateCreated;
-				return value;
+				return this._dateCreated;
 			}
 			set
 			{
@@ -177,8 +167,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<DateTime> value = this._dateMaturity;
-				return value;
+				return this._dateMaturity;
 			}
 			set
 			{
@@ -190,8 +179,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._day;
-				return value;
+				return this._day;
 			}
 			set
 			{
@@ -203,8 +191,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<Double> value = this._debit;
-				return value;
+				return this._debit;
 			}
 			set
 			{
@@ -216,8 +203,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._fiscalyearId;
-				return value;
+				return this._fiscalyearId;
 			}
 			set
 			{
@@ -229,8 +215,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._journalId;
-				return value;
+				return this._journalId;
 			}
 			set
 			{
@@ -242,8 +227,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._month;
-				return value;
+				return this._month;
 			}
 			set
 			{
@@ -255,8 +239,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._moveLineState;
-				return value;
+				return this._moveLineState;
 			}
 			set
 			{
@@ -268,8 +251,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._moveState;
-				return value;
+				return this._moveState;
 			}
 			set
 			{
@@ -281,8 +263,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._nbr;
-				return value;
+				return this._nbr;
 			}
 			set
 			{
@@ -294,8 +275,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._partnerId;
-				return value;
+				return this._partnerId;
 			}
 			set
 			{
@@ -307,8 +287,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._periodId;
-				return value;
+				return this._periodId;
 			}
 			set
 			{
@@ -320,8 +299,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._productId;
-				return value;
+				return this._productId;
 			}
 			set
 			{
@@ -333,8 +311,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._productUomId;
-				return value;
+				return this._productUomId;
 			}
 			set
 			{
@@ -346,8 +323,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<Double> value = this._quantity;
-				return value;
+				return this._quantity;
 			}
 			set
 			{
@@ -359,8 +335,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._reconcileId;
-				return value;
+				return this._reconcileId;
 			}
 			set
 			{
@@ -372,8 +347,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._ref;
-				return value;
+				return this._ref;
 			}
 			set
 			{
@@ -385,8 +359,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._type;
-				return value;
+				return this._type;
 			}
 			set
 			{
@@ -398,8 +371,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				System.Nullable<int> value = this._userTypeId;
-				return value;
+				return this._userTypeId;
 			}
 			set
 			{
@@ -411,8 +383,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				String value = this._year;
-				return value;
+				return this._year;
 			}
 			set
 			{
@@ -428,8 +399,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account value = this._account;
-				return value;
+				return this._account;
 			}
 			set
 			{
@@ -443,8 +413,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_analytic_account value = this._analyticAccount;
-				return value;
+				return this._analyticAccount;
 			}
 			set
 			{
@@ -458,8 +427,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_company value = this._company;
-				return value;
+				return this._company;
 			}
 			set
 			{
@@ -473,8 +441,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_currency value = this._currency;
-				return value;
+				return this._currency;
 			}
 			set
 			{
@@ -488,8 +455,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_fiscalyear value = this._fiscalyear;
-				return value;
+				return this._fiscalyear;
 			}
 			set
 			{
@@ -503,8 +469,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_journal value = this._journal;
-				return value;
+				return this._journal;
 			}
 			set
 			{
@@ -518,8 +483,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_partner value = this._partner;
-				return value;
+				return this._partner;
 			}
 			set
 			{
@@ -533,8 +497,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_period value = this._period;
-				return value;
+				return this._period;
 			}
 			set
 			{
@@ -548,8 +511,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				product_product value = this._product;
-				return value;
+				return this._product;
 			}
 			set
 			{
@@ -563,8 +525,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				product_uom value = this._productUom;
-				return value;
+				return this._productUom;
 			}
 			set
 			{
@@ -578,8 +539,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_move_reconcile value = this._reconcile;
-				return value;
+				return this._reconcile;
 			}
 			set
 			{
@@ -593,8 +553,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account_type value = this._userType;
-				return value;
+				return this._userType;
 			}
 			set
 			{

@@ -36,8 +36,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _id;
-				return value;
+				return _id;
 			}
 			set
 			{
@@ -49,8 +48,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _account_control_ids;
-				return value;
+				return _account_control_ids;
 			}
 			set
 			{
@@ -62,8 +60,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _allow_date;
-				return value;
+				return _allow_date;
 			}
 			set
 			{
@@ -75,8 +72,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _analytic_journal_id;
-				return value;
+				return _analytic_journal_id;
 			}
 			set
 			{
@@ -88,8 +84,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _cashbox_line_ids;
-				return value;
+				return _cashbox_line_ids;
 			}
 			set
 			{
@@ -101,8 +96,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _cash_control;
-				return value;
+				return _cash_control;
 			}
 			set
 			{
@@ -114,8 +108,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _centralisation;
-				return value;
+				return _centralisation;
 			}
 			set
 			{
@@ -127,8 +120,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _code;
-				return value;
+				return _code;
 			}
 			set
 			{
@@ -140,8 +132,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _company_id;
-				return value;
+				return _company_id;
 			}
 			set
 			{
@@ -153,8 +144,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _currency;
-				return value;
+				return _currency;
 			}
 			set
 			{
@@ -166,8 +156,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _default_credit_account_id;
-				return value;
+				return _default_credit_account_id;
 			}
 			set
 			{
@@ -179,8 +168,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _default_debit_account_id;
-				return value;
+				return _default_debit_account_id;
 			}
 			set
 			{
@@ -192,8 +180,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _entry_posted;
-				return value;
+				return _entry_posted;
 			}
 			set
 			{
@@ -205,8 +192,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _group_invoice_lines;
-				return value;
+				return _group_invoice_lines;
 			}
 			set
 			{
@@ -218,8 +204,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _groups_id;
-				return value;
+				return _groups_id;
 			}
 			set
 			{
@@ -231,8 +216,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _internal_account_id;
-				return value;
+				return _internal_account_id;
 			}
 			set
 			{
@@ -244,8 +228,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _loss_account_id;
-				return value;
+				return _loss_account_id;
 			}
 			set
 			{
@@ -257,8 +240,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _name;
-				return value;
+				return _name;
 			}
 			set
 			{
@@ -270,8 +252,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _profit_account_id;
-				return value;
+				return _profit_account_id;
 			}
 			set
 			{
@@ -283,8 +264,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _sequence_id;
-				return value;
+				return _sequence_id;
 			}
 			set
 			{
@@ -296,8 +276,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _type;
-				return value;
+				return _type;
 			}
 			set
 			{
@@ -309,8 +288,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _type_control_ids;
-				return value;
+				return _type_control_ids;
 			}
 			set
 			{
@@ -322,8 +300,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _update_posted;
-				return value;
+				return _update_posted;
 			}
 			set
 			{
@@ -335,8 +312,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _user_id;
-				return value;
+				return _user_id;
 			}
 			set
 			{
@@ -348,8 +324,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _with_last_closing_balance;
-				return value;
+				return _with_last_closing_balance;
 			}
 			set
 			{
@@ -397,8 +372,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _id;
-				return value;
+				return _id;
 			}
 			set
 			{
@@ -410,8 +384,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _journal_id;
-				return value;
+				return _journal_id;
 			}
 			set
 			{
@@ -423,8 +396,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _pieces;
-				return value;
+				return _pieces;
 			}
 			set
 			{
@@ -451,8 +423,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _id;
-				return value;
+				return _id;
 			}
 			set
 			{
@@ -464,8 +435,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _active;
-				return value;
+				return _active;
 			}
 			set
 			{
@@ -477,8 +447,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _company_id;
-				return value;
+				return _company_id;
 			}
 			set
 			{
@@ -490,8 +459,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _fiscalyear_id;
-				return value;
+				return _fiscalyear_id;
 			}
 			set
 			{
@@ -503,8 +471,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _icon;
-				return value;
+				return _icon;
 			}
 			set
 			{
@@ -516,8 +483,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _journal_id;
-				return value;
+				return _journal_id;
 			}
 			set
 			{
@@ -529,8 +495,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _name;
-				return value;
+				return _name;
 			}
 			set
 			{
@@ -542,8 +507,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _period_id;
-				return value;
+				return _period_id;
 			}
 			set
 			{
@@ -555,8 +519,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _state;
-				return value;
+				return _state;
 			}
 			set
 			{
@@ -589,8 +552,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _id;
-				return value;
+				return _id;
 			}
 			set
 			{
@@ -602,8 +564,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _company_id;
-				return value;
+				return _company_id;
 			}
 			set
 			{
@@ -615,8 +576,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _journal_id;
-				return value;
+				return _journal_id;
 			}
 			set
 			{
@@ -628,8 +588,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _legend;
-				return value;
+				return _legend;
 			}
 			set
 			{
@@ -641,8 +600,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _lines_id;
-				return value;
+				return _lines_id;
 			}
 			set
 			{
@@ -654,8 +612,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _name;
-				return value;
+				return _name;
 			}
 			set
 			{
@@ -689,8 +646,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _id;
-				return value;
+				return _id;
 			}
 			set
 			{
@@ -702,8 +658,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _account_id;
-				return value;
+				return _account_id;
 			}
 			set
 			{
@@ -715,8 +670,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _amount_currency;
-				return value;
+				return _amount_currency;
 			}
 			set
 			{
@@ -728,8 +682,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _analytic_account_id;
-				return value;
+				return _analytic_account_id;
 			}
 			set
 			{
@@ -741,8 +694,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _credit;
-				return value;
+				return _credit;
 			}
 			set
 			{
@@ -754,8 +706,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _currency_id;
-				return value;
+				return _currency_id;
 			}
 			set
 			{
@@ -767,8 +718,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _date_maturity;
-				return value;
+				return _date_maturity;
 			}
 			set
 			{
@@ -780,8 +730,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _debit;
-				return value;
+				return _debit;
 			}
 			set
 			{
@@ -793,8 +742,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _model_id;
-				return value;
+				return _model_id;
 			}
 			set
 			{
@@ -806,8 +754,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _name;
-				return value;
+				return _name;
 			}
 			set
 			{
@@ -819,8 +766,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _partner_id;
-				return value;
+				return _partner_id;
 			}
 			set
 			{
@@ -832,8 +778,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _quantity;
-				return value;
+				return _quantity;
 			}
 			set
 			{
@@ -845,8 +790,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				var value = _sequence;
-				return value;
+				return _sequence;
 			}
 			set
 			{

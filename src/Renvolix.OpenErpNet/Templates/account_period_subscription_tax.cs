@@ -20,8 +20,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public int id {
             get {
-                int result = _id;
-                return result;
+                return _id;
             }
             set {
                 _id = value;
@@ -30,8 +29,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> days {
             get {
-                System.Nullable<int> result = _days;
-                return result;
+                return _days;
             }
             set {
                 _days = value;
@@ -40,8 +38,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> days2 {
             get {
-                System.Nullable<int> result = _days2;
-                return result;
+                return _days2;
             }
             set {
                 _days2 = value;
@@ -50,8 +47,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> payment_id {
             get {
-                System.Nullable<int> result = _paymentId;
-                return result;
+                return _paymentId;
             }
             set {
                 _paymentId = value;
@@ -60,8 +56,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string value {
             get {
-                string result = _value;
-                return result;
+                return _value;
             }
             set {
                 _value = value;
@@ -70,8 +65,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<double> value_amount {
             get {
-                System.Nullable<double> result = _valueAmount;
-                return result;
+                return _valueAmount;
             }
             set {
                 _valueAmount = value;
@@ -81,8 +75,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("payment_id")]
         public account_payment_term Payment {
             get {
-                account_payment_term result = _payment;
-                return result;
+                return _payment;
             }
             set {
                 _payment = value;
@@ -116,8 +109,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public int id {
             get {
-                int result = _id;
-                return result;
+                return _id;
             }
             set {
                 _id = value;
@@ -126,8 +118,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string code {
             get {
-                string result = _code;
-                return result;
+                return _code;
             }
             set {
                 _code = value;
@@ -136,8 +127,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> company_id {
             get {
-                System.Nullable<int> result = _companyId;
-                return result;
+                return _companyId;
             }
             set {
                 _companyId = value;
@@ -147,8 +137,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpMapAttribute(Renvolix.OpenErpNet.OpenErpType.DateTime)]
         public System.Nullable<System.DateTime> date_start {
             get {
-                System.Nullable<System.DateTime> result = _dateStart;
-                return result;
+                return _dateStart;
             }
             set {
                 _dateStart = value;
@@ -158,8 +147,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpMapAttribute(Renvolix.OpenErpNet.OpenErpType.DateTime)]
         public System.Nullable<System.DateTime> date_stop {
             get {
-                System.Nullable<System.DateTime> result = _dateStop;
-                return result;
+                return _dateStop;
             }
             set {
                 _dateStop = value;
@@ -168,8 +156,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> fiscalyear_id {
             get {
-                System.Nullable<int> result = _fiscalyearId;
-                return result;
+                return _fiscalyearId;
             }
             set {
                 _fiscalyearId = value;
@@ -178,8 +165,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string name {
             get {
-                string result = _name;
-                return result;
+                return _name;
             }
             set {
                 _name = value;
@@ -188,8 +174,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public bool special {
             get {
-                bool result = _special;
-                return result;
+                return _special;
             }
             set {
                 _special = value;
@@ -198,8 +183,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string state {
             get {
-                string result = _state;
-                return result;
+                return _state;
             }
             set {
                 _state = value;
@@ -209,8 +193,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("company_id")]
         public res_company Company {
             get {
-                res_company result = _company;
-                return result;
+                return _company;
             }
             set {
                 _company = value;
@@ -220,8 +203,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("fiscalyear_id")]
         public account_fiscalyear Fiscalyear {
             get {
-                account_fiscalyear result = _fiscalyear;
-                return result;
+                return _fiscalyear;
             }
             set {
                 _fiscalyear = value;
@@ -247,8 +229,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public int id {
             get {
-                int result = _id;
-                return result;
+                return _id;
             }
             set {
                 _id = value;
@@ -257,8 +238,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> fiscalyear_id {
             get {
-                System.Nullable<int> result = _fiscalyearId;
-                return result;
+                return _fiscalyearId;
             }
             set {
                 _fiscalyearId = value;
@@ -267,8 +247,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> sequence_id {
             get {
-                System.Nullable<int> result = _sequenceId;
-                return result;
+                return _sequenceId;
             }
             set {
                 _sequenceId = value;
@@ -277,8 +256,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
         public System.Nullable<int> sequence_main_id {
             get {
-                System.Nullable<int> result = _sequenceMainId;
-                return result;
+                return _sequenceMainId;
             }
             set {
                 _sequenceMainId = value;
@@ -288,8 +266,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("fiscalyear_id")]
         public account_fiscalyear Fiscalyear {
             get {
-                account_fiscalyear result = _fiscalyear;
-                return result;
+                return _fiscalyear;
             }
             set {
                 _fiscalyear = value;
@@ -299,8 +276,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("sequence_id")]
         public ir_sequence Sequence {
             get {
-                ir_sequence result = _sequence;
-                return result;
+                return _sequence;
             }
             set {
                 _sequence = value;
@@ -310,8 +286,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("sequence_main_id")]
         public ir_sequence SequenceMain {
             get {
-                ir_sequence result = _sequenceMain;
-                return result;
+                return _sequenceMain;
             }
             set {
                 _sequenceMain = value;
@@ -345,8 +320,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public int id {
             get {
-                int result = _id;
-                return result;
+                return _id;
             }
             set {
                 _id = value;
@@ -356,8 +330,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpMapAttribute(Renvolix.OpenErpNet.OpenErpType.DateTime)]
         public System.Nullable<System.DateTime> date_start {
             get {
-                System.Nullable<System.DateTime> result = _dateStart;
-                return result;
+                return _dateStart;
             }
             set {
                 _dateStart = value;
@@ -366,8 +339,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Collections.Generic.ICollection<account_subscription_line> lines_id {
             get {
-                System.Collections.Generic.ICollection<account_subscription_line> result = _linesId;
-                return result;
+                return _linesId;
             }
             set {
                 _linesId = value;
@@ -376,8 +348,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> model_id {
             get {
-                System.Nullable<int> result = _modelId;
-                return result;
+                return _modelId;
             }
             set {
                 _modelId = value;
@@ -386,8 +357,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string name {
             get {
-                string result = _name;
-                return result;
+                return _name;
             }
             set {
                 _name = value;
@@ -396,8 +366,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> period_nbr {
             get {
-                System.Nullable<int> result = _periodNbr;
-                return result;
+                return _periodNbr;
             }
             set {
                 _periodNbr = value;
@@ -406,8 +375,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> period_total {
             get {
-                System.Nullable<int> result = _periodTotal;
-                return result;
+                return _periodTotal;
             }
             set {
                 _periodTotal = value;
@@ -416,8 +384,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string period_type {
             get {
-                string result = _periodType;
-                return result;
+                return _periodType;
             }
             set {
                 _periodType = value;
@@ -426,8 +393,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string Ref {
             get {
-                string result = _ref;
-                return result;
+                return _ref;
             }
             set {
                 _ref = value;
@@ -436,8 +402,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string state {
             get {
-                string result = _state;
-                return result;
+                return _state;
             }
             set {
                 _state = value;
@@ -447,8 +412,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("model_id")]
         public account_model Model {
             get {
-                account_model result = _model;
-                return result;
+                return _model;
             }
             set {
                 _model = value;
@@ -472,8 +436,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public int id {
             get {
-                int result = _id;
-                return result;
+                return _id;
             }
             set {
                 _id = value;
@@ -483,8 +446,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpMapAttribute(Renvolix.OpenErpNet.OpenErpType.DateTime)]
         public System.Nullable<System.DateTime> date {
             get {
-                System.Nullable<System.DateTime> result = _date;
-                return result;
+                return _date;
             }
             set {
                 _date = value;
@@ -493,8 +455,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> move_id {
             get {
-                System.Nullable<int> result = _moveId;
-                return result;
+                return _moveId;
             }
             set {
                 _moveId = value;
@@ -503,8 +464,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> subscription_id {
             get {
-                System.Nullable<int> result = _subscriptionId;
-                return result;
+                return _subscriptionId;
             }
             set {
                 _subscriptionId = value;
@@ -514,8 +474,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("move_id")]
         public account_move Move {
             get {
-                account_move result = _move;
-                return result;
+                return _move;
             }
             set {
                 _move = value;
@@ -525,8 +484,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("subscription_id")]
         public account_subscription Subscription {
             get {
-                account_subscription result = _subscription;
-                return result;
+                return _subscription;
             }
             set {
                 _subscription = value;
@@ -619,8 +577,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
         public int id {
             get {
-                int result = _id;
-                return result;
+                return _id;
             }
             set {
                 _id = value;
@@ -629,8 +586,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> account_analytic_collected_id {
             get {
-                System.Nullable<int> result = _accountAnalyticCollectedId;
-                return result;
+                return _accountAnalyticCollectedId;
             }
             set {
                 _accountAnalyticCollectedId = value;
@@ -639,8 +595,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> account_analytic_paid_id {
             get {
-                System.Nullable<int> result = _accountAnalyticPaidId;
-                return result;
+                return _accountAnalyticPaidId;
             }
             set {
                 _accountAnalyticPaidId = value;
@@ -649,8 +604,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> account_collected_id {
             get {
-                System.Nullable<int> result = _accountCollectedId;
-                return result;
+                return _accountCollectedId;
             }
             set {
                 _accountCollectedId = value;
@@ -659,8 +613,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> account_paid_id {
             get {
-                System.Nullable<int> result = _accountPaidId;
-                return result;
+                return _accountPaidId;
             }
             set {
                 _accountPaidId = value;
@@ -669,8 +622,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public bool active {
             get {
-                bool result = _active;
-                return result;
+                return _active;
             }
             set {
                 _active = value;
@@ -679,8 +631,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<double> amount {
             get {
-                System.Nullable<double> result = _amount;
-                return result;
+                return _amount;
             }
             set {
                 _amount = value;
@@ -689,8 +640,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string applicable_type {
             get {
-                string result = _applicableType;
-                return result;
+                return _applicableType;
             }
             set {
                 _applicableType = value;
@@ -699,8 +649,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> base_code_id {
             get {
-                System.Nullable<int> result = _baseCodeId;
-                return result;
+                return _baseCodeId;
             }
             set {
                 _baseCodeId = value;
@@ -709,8 +658,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<double> base_sign {
             get {
-                System.Nullable<double> result = _baseSign;
-                return result;
+                return _baseSign;
             }
             set {
                 _baseSign = value;
@@ -719,8 +667,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public bool child_depend {
             get {
-                bool result = _childDepend;
-                return result;
+                return _childDepend;
             }
             set {
                 _childDepend = value;
@@ -729,8 +676,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Collections.Generic.ICollection<account_tax> child_ids {
             get {
-                System.Collections.Generic.ICollection<account_tax> result = _childIds;
-                return result;
+                return _childIds;
             }
             set {
                 _childIds = value;
@@ -739,8 +685,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> company_id {
             get {
-                System.Nullable<int> result = _companyId;
-                return result;
+                return _companyId;
             }
             set {
                 _companyId = value;
@@ -749,8 +694,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string description {
             get {
-                string result = _description;
-                return result;
+                return _description;
             }
             set {
                 _description = value;
@@ -759,8 +703,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string domain {
             get {
-                string result = _domain;
-                return result;
+                return _domain;
             }
             set {
                 _domain = value;
@@ -769,8 +712,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public bool include_base_amount {
             get {
-                bool result = _includeBaseAmount;
-                return result;
+                return _includeBaseAmount;
             }
             set {
                 _includeBaseAmount = value;
@@ -779,8 +721,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string name {
             get {
-                string result = _name;
-                return result;
+                return _name;
             }
             set {
                 _name = value;
@@ -789,8 +730,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> parent_id {
             get {
-                System.Nullable<int> result = _parentId;
-                return result;
+                return _parentId;
             }
             set {
                 _parentId = value;
@@ -799,8 +739,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public bool price_include {
             get {
-                bool result = _priceInclude;
-                return result;
+                return _priceInclude;
             }
             set {
                 _priceInclude = value;
@@ -809,8 +748,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string python_applicable {
             get {
-                string result = _pythonApplicable;
-                return result;
+                return _pythonApplicable;
             }
             set {
                 _pythonApplicable = value;
@@ -819,8 +757,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string python_compute {
             get {
-                string result = _pythonCompute;
-                return result;
+                return _pythonCompute;
             }
             set {
                 _pythonCompute = value;
@@ -829,8 +766,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string python_compute_inv {
             get {
-                string result = _pythonComputeInv;
-                return result;
+                return _pythonComputeInv;
             }
             set {
                 _pythonComputeInv = value;
@@ -839,8 +775,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> ref_base_code_id {
             get {
-                System.Nullable<int> result = _refBaseCodeId;
-                return result;
+                return _refBaseCodeId;
             }
             set {
                 _refBaseCodeId = value;
@@ -849,8 +784,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<double> ref_base_sign {
             get {
-                System.Nullable<double> result = _refBaseSign;
-                return result;
+                return _refBaseSign;
             }
             set {
                 _refBaseSign = value;
@@ -859,8 +793,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> ref_tax_code_id {
             get {
-                System.Nullable<int> result = _refTaxCodeId;
-                return result;
+                return _refTaxCodeId;
             }
             set {
                 _refTaxCodeId = value;
@@ -869,8 +802,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<double> ref_tax_sign {
             get {
-                System.Nullable<double> result = _refTaxSign;
-                return result;
+                return _refTaxSign;
             }
             set {
                 _refTaxSign = value;
@@ -879,8 +811,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> sequence {
             get {
-                System.Nullable<int> result = _sequence;
-                return result;
+                return _sequence;
             }
             set {
                 _sequence = value;
@@ -889,8 +820,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<int> tax_code_id {
             get {
-                System.Nullable<int> result = _taxCodeId;
-                return result;
+                return _taxCodeId;
             }
             set {
                 _taxCodeId = value;
@@ -899,8 +829,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public System.Nullable<double> tax_sign {
             get {
-                System.Nullable<double> result = _taxSign;
-                return result;
+                return _taxSign;
             }
             set {
                 _taxSign = value;
@@ -909,8 +838,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string type {
             get {
-                string result = _type;
-                return result;
+                return _type;
             }
             set {
                 _type = value;
@@ -919,8 +847,7 @@ namespace Renvolix.OpenErpNet.Templates {
         
         public string type_tax_use {
             get {
-                string result = _typeTaxUse;
-                return result;
+                return _typeTaxUse;
             }
             set {
                 _typeTaxUse = value;
@@ -930,8 +857,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("account_analytic_collected_id")]
         public account_analytic_account AccountAnalyticCollected {
             get {
-                account_analytic_account result = _accountAnalyticCollected;
-                return result;
+                return _accountAnalyticCollected;
             }
             set {
                 _accountAnalyticCollected = value;
@@ -941,8 +867,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("account_analytic_paid_id")]
         public account_analytic_account AccountAnalyticPa {
             get {
-                account_analytic_account result = _accountAnalyticPaid;
-                return result;
+                return _accountAnalyticPaid;
             }
             set {
                 _accountAnalyticPaid = value;
@@ -952,8 +877,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("account_collected_id")]
         public account_account AccountCollected {
             get {
-                account_account result = _accountCollected;
-                return result;
+                return _accountCollected;
             }
             set {
                 _accountCollected = value;
@@ -963,8 +887,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("account_paid_id")]
         public account_account AccountPa {
             get {
-                account_account result = _accountPaid;
-                return result;
+                return _accountPaid;
             }
             set {
                 _accountPaid = value;
@@ -974,8 +897,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("base_code_id")]
         public account_tax_code BaseCode {
             get {
-                account_tax_code result = _baseCode;
-                return result;
+                return _baseCode;
             }
             set {
                 _baseCode = value;
@@ -985,8 +907,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("company_id")]
         public res_company Company {
             get {
-                res_company result = _company;
-                return result;
+                return _company;
             }
             set {
                 _company = value;
@@ -996,8 +917,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("parent_id")]
         public account_tax Parent {
             get {
-                account_tax result = _parent;
-                return result;
+                return _parent;
             }
             set {
                 _parent = value;
@@ -1007,8 +927,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("ref_base_code_id")]
         public account_tax_code RefBaseCode {
             get {
-                account_tax_code result = _refBaseCode;
-                return result;
+                return _refBaseCode;
             }
             set {
                 _refBaseCode = value;
@@ -1018,8 +937,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("ref_tax_code_id")]
         public account_tax_code RefTaxCode {
             get {
-                account_tax_code result = _refTaxCode;
-                return result;
+                return _refTaxCode;
             }
             set {
                 _refTaxCode = value;
@@ -1029,8 +947,7 @@ namespace Renvolix.OpenErpNet.Templates {
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("tax_code_id")]
         public account_tax_code TaxCode {
             get {
-                account_tax_code result = _taxCode;
-                return result;
+                return _taxCode;
             }
             set {
                 _taxCode = value;

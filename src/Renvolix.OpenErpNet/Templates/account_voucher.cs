@@ -65,8 +65,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				int result__ = this._id;
-				return result__;
+				return this._id;
 			}
 
 			set
@@ -79,8 +78,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._accountId;
-				return result__;
+				return this._accountId;
 			}
 
 			set
@@ -93,8 +91,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._active;
-				return result__;
+				return this._active;
 			}
 
 			set
@@ -107,8 +104,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._amount;
-				return result__;
+				return this._amount;
 			}
 
 			set
@@ -121,8 +117,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._analyticId;
-				return result__;
+				return this._analyticId;
 			}
 
 			set
@@ -135,8 +130,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._audit;
-				return result__;
+				return this._audit;
 			}
 
 			set
@@ -149,8 +143,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._comment;
-				return result__;
+				return this._comment;
 			}
 
 			set
@@ -163,8 +156,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._companyId;
-				return result__;
+				return this._companyId;
 			}
 
 			set
@@ -177,8 +169,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._currencyHelpLabel;
-				return result__;
+				return this._currencyHelpLabel;
 			}
 
 			set
@@ -191,8 +182,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._currencyId;
-				return result__;
+				return this._currencyId;
 			}
 
 			set
@@ -206,8 +196,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<System.DateTime> result__ = this._date;
-				return result__;
+				return this._date;
 			}
 
 			set
@@ -221,8 +210,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<System.DateTime> result__ = this._dateDue;
-				return result__;
+				return this._dateDue;
 			}
 
 			set
@@ -235,8 +223,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._isMultiCurrency;
-				return result__;
+				return this._isMultiCurrency;
 			}
 
 			set
@@ -249,8 +236,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._journalId;
-				return result__;
+				return this._journalId;
 			}
 
 			set
@@ -263,8 +249,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				ICollection<account_voucher_line> result__ = this._lineCrIds;
-				return result__;
+				return this._lineCrIds;
 			}
 
 			set
@@ -277,8 +262,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				ICollection<account_voucher_line> result__ = this._lineDrIds;
-				return result__;
+				return this._lineDrIds;
 			}
 
 			set
@@ -291,8 +275,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				ICollection<account_voucher_line> result__ = this._lineIds;
-				return result__;
+				return this._lineIds;
 			}
 
 			set
@@ -305,8 +288,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				ICollection<res_partner> result__ = this._messageFollowerIds;
-				return result__;
+				return this._messageFollowerIds;
 			}
 
 			set
@@ -319,8 +301,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				ICollection<mail_message> result__ = this._messageIds;
-				return result__;
+				return this._messageIds;
 			}
 
 			set
@@ -333,8 +314,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._messageIsFollower;
-				return result__;
+				return this._messageIsFollower;
 			}
 
 			set
@@ -347,8 +327,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._messageSummary;
-				return result__;
+				return this._messageSummary;
 			}
 
 			set
@@ -361,8 +340,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._messageUnread;
-				return result__;
+				return this._messageUnread;
 			}
 
 			set
@@ -375,8 +353,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._moveId;
-				return result__;
+				return this._moveId;
 			}
 
 			set
@@ -389,8 +366,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				ICollection<account_move_line> result__ = this._moveIds;
-				return result__;
+				return this._moveIds;
 			}
 
 			set
@@ -403,8 +379,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._name;
-				return result__;
+				return this._name;
 			}
 
 			set
@@ -417,8 +392,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._narration;
-				return result__;
+				return this._narration;
 			}
 
 			set
@@ -431,8 +405,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._number;
-				return result__;
+				return this._number;
 			}
 
 			set
@@ -445,8 +418,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._paid;
-				return result__;
+				return this._paid;
 			}
 
 			set
@@ -459,8 +431,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._paidAmountInCompanyCurrency;
-				return result__;
+				return this._paidAmountInCompanyCurrency;
 			}
 
 			set
@@ -473,8 +444,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._partnerId;
-				return result__;
+				return this._partnerId;
 			}
 
 			set
@@ -487,8 +457,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._paymentOption;
-				return result__;
+				return this._paymentOption;
 			}
 
 			set
@@ -501,8 +470,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._paymentRate;
-				return result__;
+				return this._paymentRate;
 			}
 
 			set
@@ -515,8 +483,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._paymentRateCurrencyId;
-				return result__;
+				return this._paymentRateCurrencyId;
 			}
 
 			set
@@ -529,8 +496,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._payNow;
-				return result__;
+				return this._payNow;
 			}
 
 			set
@@ -543,8 +509,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._periodId;
-				return result__;
+				return this._periodId;
 			}
 
 			set
@@ -557,8 +522,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._preLine;
-				return result__;
+				return this._preLine;
 			}
 
 			set
@@ -571,8 +535,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._reference;
-				return result__;
+				return this._reference;
 			}
 
 			set
@@ -585,8 +548,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._state;
-				return result__;
+				return this._state;
 			}
 
 			set
@@ -599,8 +561,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._taxAmount;
-				return result__;
+				return this._taxAmount;
 			}
 
 			set
@@ -613,8 +574,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._taxId;
-				return result__;
+				return this._taxId;
 			}
 
 			set
@@ -627,8 +587,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._type;
-				return result__;
+				return this._type;
 			}
 
 			set
@@ -641,8 +600,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._writeoffAccId;
-				return result__;
+				return this._writeoffAccId;
 			}
 
 			set
@@ -655,8 +613,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._writeoffAmount;
-				return result__;
+				return this._writeoffAmount;
 			}
 
 			set
@@ -670,8 +627,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account result__ = this._account;
-				return result__;
+				return this._account;
 			}
 
 			set
@@ -685,8 +641,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_analytic_account result__ = this._analytic;
-				return result__;
+				return this._analytic;
 			}
 
 			set
@@ -700,8 +655,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_company result__ = this._company;
-				return result__;
+				return this._company;
 			}
 
 			set
@@ -715,8 +669,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_currency result__ = this._currency;
-				return result__;
+				return this._currency;
 			}
 
 			set
@@ -730,8 +683,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_journal result__ = this._journal;
-				return result__;
+				return this._journal;
 			}
 
 			set
@@ -745,8 +697,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_move result__ = this._move;
-				return result__;
+				return this._move;
 			}
 
 			set
@@ -760,8 +711,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_partner result__ = this._partner;
-				return result__;
+				return this._partner;
 			}
 
 			set
@@ -775,8 +725,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_currency result__ = this._paymentRateCurrency;
-				return result__;
+				return this._paymentRateCurrency;
 			}
 
 			set
@@ -790,8 +739,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_period result__ = this._period;
-				return result__;
+				return this._period;
 			}
 
 			set
@@ -805,8 +753,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_tax result__ = this._tax;
-				return result__;
+				return this._tax;
 			}
 
 			set
@@ -820,8 +767,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account result__ = this._writeoffAcc;
-				return result__;
+				return this._writeoffAcc;
 			}
 
 			set

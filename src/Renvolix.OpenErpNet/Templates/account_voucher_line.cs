@@ -34,8 +34,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				int result__ = this._id;
-				return result__;
+				return this._id;
 			}
 
 			set
@@ -48,8 +47,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._accountAnalyticId;
-				return result__;
+				return this._accountAnalyticId;
 			}
 
 			set
@@ -62,8 +60,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._accountId;
-				return result__;
+				return this._accountId;
 			}
 
 			set
@@ -76,8 +73,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._amount;
-				return result__;
+				return this._amount;
 			}
 
 			set
@@ -90,8 +86,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._amountOriginal;
-				return result__;
+				return this._amountOriginal;
 			}
 
 			set
@@ -104,8 +99,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._amountUnreconciled;
-				return result__;
+				return this._amountUnreconciled;
 			}
 
 			set
@@ -118,8 +112,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._companyId;
-				return result__;
+				return this._companyId;
 			}
 
 			set
@@ -132,8 +125,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._currencyId;
-				return result__;
+				return this._currencyId;
 			}
 
 			set
@@ -147,8 +139,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<System.DateTime> result__ = this._dateDue;
-				return result__;
+				return this._dateDue;
 			}
 
 			set
@@ -162,8 +153,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<System.DateTime> result__ = this._dateOriginal;
-				return result__;
+				return this._dateOriginal;
 			}
 
 			set
@@ -176,8 +166,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._moveLineId;
-				return result__;
+				return this._moveLineId;
 			}
 
 			set
@@ -190,8 +179,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._name;
-				return result__;
+				return this._name;
 			}
 
 			set
@@ -204,8 +192,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._partnerId;
-				return result__;
+				return this._partnerId;
 			}
 
 			set
@@ -218,8 +205,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				bool result__ = this._reconcile;
-				return result__;
+				return this._reconcile;
 			}
 
 			set
@@ -232,8 +218,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				string result__ = this._type;
-				return result__;
+				return this._type;
 			}
 
 			set
@@ -246,8 +231,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<double> result__ = this._untaxAmount;
-				return result__;
+				return this._untaxAmount;
 			}
 
 			set
@@ -260,8 +244,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				Nullable<int> result__ = this._voucherId;
-				return result__;
+				return this._voucherId;
 			}
 
 			set
@@ -275,8 +258,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_analytic_account result__ = this._accountAnalytic;
-				return result__;
+				return this._accountAnalytic;
 			}
 
 			set
@@ -290,8 +272,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_account result__ = this._account;
-				return result__;
+				return this._account;
 			}
 
 			set
@@ -305,8 +286,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_company result__ = this._company;
-				return result__;
+				return this._company;
 			}
 
 			set
@@ -320,8 +300,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_currency result__ = this._currency;
-				return result__;
+				return this._currency;
 			}
 
 			set
@@ -335,8 +314,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_move_line result__ = this._moveLine;
-				return result__;
+				return this._moveLine;
 			}
 
 			set
@@ -350,8 +328,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				res_partner result__ = this._partner;
-				return result__;
+				return this._partner;
 			}
 
 			set
@@ -365,8 +342,7 @@ namespace Renvolix.OpenErpNet.Templates
 		{
 			get
 			{
-				account_voucher result__ = this._voucher;
-				return result__;
+				return this._voucher;
 			}
 
 			set

@@ -40,8 +40,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public int id {
 			get {
-				int v = this._id;
-				return v;
+				return this._id;
 			}
 			set {
 				this._id = value;
@@ -50,8 +49,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string code {
 			get {
-				string v = this._code;
-				return v;
+				return this._code;
 			}
 			set {
 				this._code = value;
@@ -60,8 +58,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string ean {
 			get {
-				string v = this._ean;
-				return v;
+				return this._ean;
 			}
 			set {
 				this._ean = value;
@@ -70,8 +67,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> height {
 			get {
-				System.Nullable<double> v = this._height;
-				return v;
+				return this._height;
 			}
 			set {
 				this._height = value;
@@ -80,8 +76,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> length {
 			get {
-				System.Nullable<double> v = this._length;
-				return v;
+				return this._length;
 			}
 			set {
 				this._length = value;
@@ -90,8 +85,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string name {
 			get {
-				string v = this._name;
-				return v;
+				return this._name;
 			}
 			set {
 				this._name = value;
@@ -100,8 +94,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> product_id {
 			get {
-				System.Nullable<int> v = this._productId;
-				return v;
+				return this._productId;
 			}
 			set {
 				this._productId = value;
@@ -110,8 +103,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> qty {
 			get {
-				System.Nullable<double> v = this._qty;
-				return v;
+				return this._qty;
 			}
 			set {
 				this._qty = value;
@@ -120,8 +112,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> rows {
 			get {
-				System.Nullable<int> v = this._rows;
-				return v;
+				return this._rows;
 			}
 			set {
 				this._rows = value;
@@ -130,8 +121,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> sequence {
 			get {
-				System.Nullable<int> v = this._sequence;
-				return v;
+				return this._sequence;
 			}
 			set {
 				this._sequence = value;
@@ -140,8 +130,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> ul {
 			get {
-				System.Nullable<int> v = this._ul;
-				return v;
+				return this._ul;
 			}
 			set {
 				this._ul = value;
@@ -150,8 +139,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> ul_qty {
 			get {
-				System.Nullable<int> v = this._ulQty;
-				return v;
+				return this._ulQty;
 			}
 			set {
 				this._ulQty = value;
@@ -160,8 +148,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> weight {
 			get {
-				System.Nullable<double> v = this._weight;
-				return v;
+				return this._weight;
 			}
 			set {
 				this._weight = value;
@@ -170,8 +157,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> weight_ul {
 			get {
-				System.Nullable<double> v = this._weightUl;
-				return v;
+				return this._weightUl;
 			}
 			set {
 				this._weightUl = value;
@@ -180,8 +166,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> width {
 			get {
-				System.Nullable<double> v = this._width;
-				return v;
+				return this._width;
 			}
 			set {
 				this._width = value;
@@ -190,8 +175,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("product_id")]
 		public product_product Product {
 			get {
-				product_product v = this._product;
-				return v;
+				return this._product;
 			}
 			set {
 				this._product = value;
@@ -200,8 +184,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("ul")]
 		public product_ul Ul {
 			get {
-				product_ul v = this._ulEntity;
-				return v;
+				return this._ulEntity;
 			}
 			set {
 				this._ulEntity = value;
@@ -235,8 +218,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public int id {
 			get {
-				int v = this._id;
-				return v;
+				return this._id;
 			}
 			set {
 				this._id = value;
@@ -245,8 +227,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public bool active {
 			get {
-				bool v = this._active;
-				return v;
+				return this._active;
 			}
 			set {
 				this._active = value;
@@ -255,8 +236,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> company_id {
 			get {
-				System.Nullable<int> v = this._companyId;
-				return v;
+				return this._companyId;
 			}
 			set {
 				this._companyId = value;
@@ -265,8 +245,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> currency_id {
 			get {
-				System.Nullable<int> v = this._currencyId;
-				return v;
+				return this._currencyId;
 			}
 			set {
 				this._currencyId = value;
@@ -275,8 +254,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string name {
 			get {
-				string v = this._name;
-				return v;
+				return this._name;
 			}
 			set {
 				this._name = value;
@@ -285,8 +263,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string type {
 			get {
-				string v = this._type;
-				return v;
+				return this._type;
 			}
 			set {
 				this._type = value;
@@ -295,8 +272,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Collections.Generic.ICollection<product_pricelist_version> version_id {
 			get {
-				System.Collections.Generic.ICollection<product_pricelist_version> v = this._versionId;
-				return v;
+				return this._versionId;
 			}
 			set {
 				this._versionId = value;
@@ -305,8 +281,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("company_id")]
 		public res_company Company {
 			get {
-				res_company v = this._company;
-				return v;
+				return this._company;
 			}
 			set {
 				this._company = value;
@@ -315,8 +290,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("currency_id")]
 		public res_currency Currency {
 			get {
-				res_currency v = this._currency;
-				return v;
+				return this._currency;
 			}
 			set {
 				this._currency = value;
@@ -376,8 +350,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public int id {
 			get {
-				int v = this._id;
-				return v;
+				return this._id;
 			}
 			set {
 				this._id = value;
@@ -386,8 +359,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string Base {
 			get {
-				string v = this._base;
-				return v;
+				return this._base;
 			}
 			set {
 				this._base = value;
@@ -396,8 +368,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> base_pricelist_id {
 			get {
-				System.Nullable<int> v = this._basePricelistId;
-				return v;
+				return this._basePricelistId;
 			}
 			set {
 				this._basePricelistId = value;
@@ -406,8 +377,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> categ_id {
 			get {
-				System.Nullable<int> v = this._categId;
-				return v;
+				return this._categId;
 			}
 			set {
 				this._categId = value;
@@ -416,8 +386,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> company_id {
 			get {
-				System.Nullable<int> v = this._companyId;
-				return v;
+				return this._companyId;
 			}
 			set {
 				this._companyId = value;
@@ -426,8 +395,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> min_quantity {
 			get {
-				System.Nullable<int> v = this._minQuantity;
-				return v;
+				return this._minQuantity;
 			}
 			set {
 				this._minQuantity = value;
@@ -436,8 +404,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string name {
 			get {
-				string v = this._name;
-				return v;
+				return this._name;
 			}
 			set {
 				this._name = value;
@@ -446,8 +413,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> price_discount {
 			get {
-				System.Nullable<double> v = this._priceDiscount;
-				return v;
+				return this._priceDiscount;
 			}
 			set {
 				this._priceDiscount = value;
@@ -456,8 +422,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> price_max_margin {
 			get {
-				System.Nullable<double> v = this._priceMaxMargin;
-				return v;
+				return this._priceMaxMargin;
 			}
 			set {
 				this._priceMaxMargin = value;
@@ -466,8 +431,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> price_min_margin {
 			get {
-				System.Nullable<double> v = this._priceMinMargin;
-				return v;
+				return this._priceMinMargin;
 			}
 			set {
 				this._priceMinMargin = value;
@@ -476,8 +440,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> price_round {
 			get {
-				System.Nullable<double> v = this._priceRound;
-				return v;
+				return this._priceRound;
 			}
 			set {
 				this._priceRound = value;
@@ -486,8 +449,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<double> price_surcharge {
 			get {
-				System.Nullable<double> v = this._priceSurcharge;
-				return v;
+				return this._priceSurcharge;
 			}
 			set {
 				this._priceSurcharge = value;
@@ -496,8 +458,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> price_version_id {
 			get {
-				System.Nullable<int> v = this._priceVersionId;
-				return v;
+				return this._priceVersionId;
 			}
 			set {
 				this._priceVersionId = value;
@@ -506,8 +467,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> product_id {
 			get {
-				System.Nullable<int> v = this._productId;
-				return v;
+				return this._productId;
 			}
 			set {
 				this._productId = value;
@@ -516,8 +476,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> product_tmpl_id {
 			get {
-				System.Nullable<int> v = this._productTmplId;
-				return v;
+				return this._productTmplId;
 			}
 			set {
 				this._productTmplId = value;
@@ -526,8 +485,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> sequence {
 			get {
-				System.Nullable<int> v = this._sequence;
-				return v;
+				return this._sequence;
 			}
 			set {
 				this._sequence = value;
@@ -536,8 +494,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("base_pricelist_id")]
 		public product_pricelist BasePricelist {
 			get {
-				product_pricelist v = this._basePricelist;
-				return v;
+				return this._basePricelist;
 			}
 			set {
 				this._basePricelist = value;
@@ -546,8 +503,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("categ_id")]
 		public product_category Categ {
 			get {
-				product_category v = this._categ;
-				return v;
+				return this._categ;
 			}
 			set {
 				this._categ = value;
@@ -556,8 +512,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("company_id")]
 		public res_company Company {
 			get {
-				res_company v = this._company;
-				return v;
+				return this._company;
 			}
 			set {
 				this._company = value;
@@ -566,8 +521,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("price_version_id")]
 		public product_pricelist_version PriceVersion {
 			get {
-				product_pricelist_version v = this._priceVersion;
-				return v;
+				return this._priceVersion;
 			}
 			set {
 				this._priceVersion = value;
@@ -576,8 +530,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("product_id")]
 		public product_product Product {
 			get {
-				product_product v = this._product;
-				return v;
+				return this._product;
 			}
 			set {
 				this._product = value;
@@ -586,8 +539,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("product_tmpl_id")]
 		public product_template ProductTmpl {
 			get {
-				product_template v = this._productTmpl;
-				return v;
+				return this._productTmpl;
 			}
 			set {
 				this._productTmpl = value;
@@ -609,8 +561,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public int id {
 			get {
-				int v = this._id;
-				return v;
+				return this._id;
 			}
 			set {
 				this._id = value;
@@ -619,8 +570,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string key {
 			get {
-				string v = this._key;
-				return v;
+				return this._key;
 			}
 			set {
 				this._key = value;
@@ -629,8 +579,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string name {
 			get {
-				string v = this._name;
-				return v;
+				return this._name;
 			}
 			set {
 				this._name = value;
@@ -666,8 +615,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public int id {
 			get {
-				int v = this._id;
-				return v;
+				return this._id;
 			}
 			set {
 				this._id = value;
@@ -676,8 +624,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public bool active {
 			get {
-				bool v = this._active;
-				return v;
+				return this._active;
 			}
 			set {
 				this._active = value;
@@ -686,8 +633,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> company_id {
 			get {
-				System.Nullable<int> v = this._companyId;
-				return v;
+				return this._companyId;
 			}
 			set {
 				this._companyId = value;
@@ -696,8 +642,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpMapAttribute(OpenErpType.Date)]
 		public System.Nullable<System.DateTime> date_end {
 			get {
-				System.Nullable<System.DateTime> v = this._dateEnd;
-				return v;
+				return this._dateEnd;
 			}
 			set {
 				this._dateEnd = value;
@@ -706,8 +651,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpMapAttribute(OpenErpType.Date)]
 		public System.Nullable<System.DateTime> date_start {
 			get {
-				System.Nullable<System.DateTime> v = this._dateStart;
-				return v;
+				return this._dateStart;
 			}
 			set {
 				this._dateStart = value;
@@ -716,8 +660,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Collections.Generic.ICollection<product_pricelist_item> items_id {
 			get {
-				System.Collections.Generic.ICollection<product_pricelist_item> v = this._itemsId;
-				return v;
+				return this._itemsId;
 			}
 			set {
 				this._itemsId = value;
@@ -726,8 +669,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string name {
 			get {
-				string v = this._name;
-				return v;
+				return this._name;
 			}
 			set {
 				this._name = value;
@@ -736,8 +678,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> pricelist_id {
 			get {
-				System.Nullable<int> v = this._pricelistId;
-				return v;
+				return this._pricelistId;
 			}
 			set {
 				this._pricelistId = value;
@@ -746,8 +687,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("company_id")]
 		public res_company Company {
 			get {
-				res_company v = this._company;
-				return v;
+				return this._company;
 			}
 			set {
 				this._company = value;
@@ -756,8 +696,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("pricelist_id")]
 		public product_pricelist Pricelist {
 			get {
-				product_pricelist v = this._pricelist;
-				return v;
+				return this._pricelist;
 			}
 			set {
 				this._pricelist = value;
@@ -785,8 +724,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public int id {
 			get {
-				int v = this._id;
-				return v;
+				return this._id;
 			}
 			set {
 				this._id = value;
@@ -795,8 +733,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public bool active {
 			get {
-				bool v = this._active;
-				return v;
+				return this._active;
 			}
 			set {
 				this._active = value;
@@ -805,8 +742,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public System.Nullable<int> currency_id {
 			get {
-				System.Nullable<int> v = this._currencyId;
-				return v;
+				return this._currencyId;
 			}
 			set {
 				this._currencyId = value;
@@ -815,8 +751,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string @field {
 			get {
-				string v = this._field;
-				return v;
+				return this._field;
 			}
 			set {
 				this._field = value;
@@ -825,8 +760,7 @@ namespace Renvolix.OpenErpNet.Templates {
 
 		public string name {
 			get {
-				string v = this._name;
-				return v;
+				return this._name;
 			}
 			set {
 				this._name = value;
@@ -835,8 +769,7 @@ namespace Renvolix.OpenErpNet.Templates {
 		[OpenErpForeignKeyAttribute("currency_id")]
 		public res_currency Currency {
 			get {
-				res_currency v = this._currency;
-				return v;
+				return this._currency;
 			}
 			set {
 				this._currency = value;

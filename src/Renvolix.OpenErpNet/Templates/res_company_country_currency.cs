@@ -60,8 +60,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._id;
-                return result;
+                return this._id;
             }
             set
             {
@@ -73,8 +72,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._account_no;
-                return result;
+                return this._account_no;
             }
             set
             {
@@ -86,8 +84,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._bank_ids;
-                return result;
+                return this._bank_ids;
             }
             set
             {
@@ -99,8 +96,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._child_ids;
-                return result;
+                return this._child_ids;
             }
             set
             {
@@ -112,8 +108,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._city;
-                return result;
+                return this._city;
             }
             set
             {
@@ -125,8 +120,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._company_registry;
-                return result;
+                return this._company_registry;
             }
             set
             {
@@ -138,8 +132,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._country_id;
-                return result;
+                return this._country_id;
             }
             set
             {
@@ -151,8 +144,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency_id;
-                return result;
+                return this._currency_id;
             }
             set
             {
@@ -164,8 +156,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency_ids;
-                return result;
+                return this._currency_ids;
             }
             set
             {
@@ -177,8 +168,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._custom_footer;
-                return result;
+                return this._custom_footer;
             }
             set
             {
@@ -190,8 +180,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._email;
-                return result;
+                return this._email;
             }
             set
             {
@@ -203,8 +192,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._expects_chart_of_accounts;
-                return result;
+                return this._expects_chart_of_accounts;
             }
             set
             {
@@ -216,8 +204,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._expense_currency_exchange_account_id;
-                return result;
+                return this._expense_currency_exchange_account_id;
             }
             set
             {
@@ -229,8 +216,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._fax;
-                return result;
+                return this._fax;
             }
             set
             {
@@ -242,8 +228,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._income_currency_exchange_account_id;
-                return result;
+                return this._income_currency_exchange_account_id;
             }
             set
             {
@@ -255,8 +240,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._logo;
-                return result;
+                return this._logo;
             }
             set
             {
@@ -268,8 +252,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._logo_web;
-                return result;
+                return this._logo_web;
             }
             set
             {
@@ -281,8 +264,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._name;
-                return result;
+                return this._name;
             }
             set
             {
@@ -294,8 +276,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._overdue_msg;
-                return result;
+                return this._overdue_msg;
             }
             set
             {
@@ -307,8 +288,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._paper_format;
-                return result;
+                return this._paper_format;
             }
             set
             {
@@ -320,8 +300,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._parent_id;
-                return result;
+                return this._parent_id;
             }
             set
             {
@@ -333,8 +312,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._partner_id;
-                return result;
+                return this._partner_id;
             }
             set
             {
@@ -346,8 +324,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._paypal_account;
-                return result;
+                return this._paypal_account;
             }
             set
             {
@@ -359,8 +336,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._phone;
-                return result;
+                return this._phone;
             }
             set
             {
@@ -372,8 +348,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rml_footer;
-                return result;
+                return this._rml_footer;
             }
             set
             {
@@ -385,8 +360,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rml_footer_readonly;
-                return result;
+                return this._rml_footer_readonly;
             }
             set
             {
@@ -398,8 +372,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rml_header;
-                return result;
+                return this._rml_header;
             }
             set
             {
@@ -411,8 +384,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rml_header1;
-                return result;
+                return this._rml_header1;
             }
             set
             {
@@ -424,8 +396,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rml_header2;
-                return result;
+                return this._rml_header2;
             }
             set
             {
@@ -437,8 +408,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rml_header3;
-                return result;
+                return this._rml_header3;
             }
             set
             {
@@ -450,8 +420,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._state_id;
-                return result;
+                return this._state_id;
             }
             set
             {
@@ -463,8 +432,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._street;
-                return result;
+                return this._street;
             }
             set
             {
@@ -476,8 +444,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._street2;
-                return result;
+                return this._street2;
             }
             set
             {
@@ -489,8 +456,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._tax_calculation_rounding_method;
-                return result;
+                return this._tax_calculation_rounding_method;
             }
             set
             {
@@ -502,8 +468,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._user_ids;
-                return result;
+                return this._user_ids;
             }
             set
             {
@@ -515,8 +480,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._vat;
-                return result;
+                return this._vat;
             }
             set
             {
@@ -528,8 +492,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._vat_check_vies;
-                return result;
+                return this._vat_check_vies;
             }
             set
             {
@@ -541,8 +504,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._website;
-                return result;
+                return this._website;
             }
             set
             {
@@ -554,8 +516,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._zip;
-                return result;
+                return this._zip;
             }
             set
             {
@@ -568,8 +529,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._country;
-                return result;
+                return this._country;
             }
             set
             {
@@ -582,8 +542,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency;
-                return result;
+                return this._currency;
             }
             set
             {
@@ -596,8 +555,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._expense_currency_exchange_account;
-                return result;
+                return this._expense_currency_exchange_account;
             }
             set
             {
@@ -610,8 +568,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._income_currency_exchange_account;
-                return result;
+                return this._income_currency_exchange_account;
             }
             set
             {
@@ -624,8 +581,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._parent;
-                return result;
+                return this._parent;
             }
             set
             {
@@ -638,8 +594,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._partner;
-                return result;
+                return this._partner;
             }
             set
             {
@@ -652,8 +607,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._state;
-                return result;
+                return this._state;
             }
             set
             {
@@ -675,8 +629,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._id;
-                return result;
+                return this._id;
             }
             set
             {
@@ -688,8 +641,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._address_format;
-                return result;
+                return this._address_format;
             }
             set
             {
@@ -701,8 +653,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._code;
-                return result;
+                return this._code;
             }
             set
             {
@@ -714,8 +665,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency_id;
-                return result;
+                return this._currency_id;
             }
             set
             {
@@ -727,8 +677,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._name;
-                return result;
+                return this._name;
             }
             set
             {
@@ -741,8 +690,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency;
-                return result;
+                return this._currency;
             }
             set
             {
@@ -763,8 +711,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._id;
-                return result;
+                return this._id;
             }
             set
             {
@@ -776,8 +723,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._code;
-                return result;
+                return this._code;
             }
             set
             {
@@ -789,8 +735,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._country_id;
-                return result;
+                return this._country_id;
             }
             set
             {
@@ -802,8 +747,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._name;
-                return result;
+                return this._name;
             }
             set
             {
@@ -816,8 +760,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._country;
-                return result;
+                return this._country;
             }
             set
             {
@@ -847,8 +790,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._id;
-                return result;
+                return this._id;
             }
             set
             {
@@ -860,8 +802,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._accuracy;
-                return result;
+                return this._accuracy;
             }
             set
             {
@@ -873,8 +814,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._active;
-                return result;
+                return this._active;
             }
             set
             {
@@ -886,8 +826,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._base;
-                return result;
+                return this._base;
             }
             set
             {
@@ -899,8 +838,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._company_id;
-                return result;
+                return this._company_id;
             }
             set
             {
@@ -913,8 +851,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._date;
-                return result;
+                return this._date;
             }
             set
             {
@@ -926,8 +863,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._name;
-                return result;
+                return this._name;
             }
             set
             {
@@ -939,8 +875,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._position;
-                return result;
+                return this._position;
             }
             set
             {
@@ -952,8 +887,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rate;
-                return result;
+                return this._rate;
             }
             set
             {
@@ -965,8 +899,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rate_ids;
-                return result;
+                return this._rate_ids;
             }
             set
             {
@@ -978,8 +911,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rate_silent;
-                return result;
+                return this._rate_silent;
             }
             set
             {
@@ -991,8 +923,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rounding;
-                return result;
+                return this._rounding;
             }
             set
             {
@@ -1004,8 +935,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._symbol;
-                return result;
+                return this._symbol;
             }
             set
             {
@@ -1018,8 +948,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._company;
-                return result;
+                return this._company;
             }
             set
             {
@@ -1042,8 +971,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._id;
-                return result;
+                return this._id;
             }
             set
             {
@@ -1055,8 +983,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency_id;
-                return result;
+                return this._currency_id;
             }
             set
             {
@@ -1068,8 +995,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency_rate_type_id;
-                return result;
+                return this._currency_rate_type_id;
             }
             set
             {
@@ -1082,8 +1008,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._name;
-                return result;
+                return this._name;
             }
             set
             {
@@ -1095,8 +1020,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._rate;
-                return result;
+                return this._rate;
             }
             set
             {
@@ -1109,8 +1033,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency;
-                return result;
+                return this._currency;
             }
             set
             {
@@ -1123,8 +1046,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._currency_rate_type;
-                return result;
+                return this._currency_rate_type;
             }
             set
             {
@@ -1142,8 +1064,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._id;
-                return result;
+                return this._id;
             }
             set
             {
@@ -1155,8 +1076,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                var result = this._name;
-                return result;
+                return this._name;
             }
             set
             {

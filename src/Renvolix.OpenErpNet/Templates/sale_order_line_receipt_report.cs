@@ -70,8 +70,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                int result = this._id;
-                return result;
+                return this._id;
             }
 
             set
@@ -85,8 +84,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._addressAllotmentId;
-                return result;
+                return this._addressAllotmentId;
             }
 
             set
@@ -100,8 +98,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._companyId;
-                return result;
+                return this._companyId;
             }
 
             set
@@ -115,8 +112,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._discount;
-                return result;
+                return this._discount;
             }
 
             set
@@ -130,8 +126,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                bool result = this._invoiced;
-                return result;
+                return this._invoiced;
             }
 
             set
@@ -145,8 +140,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Collections.Generic.ICollection<account_invoice_line> result = this._invoiceLines;
-                return result;
+                return this._invoiceLines;
             }
 
             set
@@ -160,8 +154,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._name;
-                return result;
+                return this._name;
             }
 
             set
@@ -175,8 +168,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._orderId;
-                return result;
+                return this._orderId;
             }
 
             set
@@ -190,8 +182,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._orderPartnerId;
-                return result;
+                return this._orderPartnerId;
             }
 
             set
@@ -205,8 +196,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._priceSubtotal;
-                return result;
+                return this._priceSubtotal;
             }
 
             set
@@ -220,8 +210,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._priceUnit;
-                return result;
+                return this._priceUnit;
             }
 
             set
@@ -235,8 +224,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._productId;
-                return result;
+                return this._productId;
             }
 
             set
@@ -250,8 +238,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._productUom;
-                return result;
+                return this._productUom;
             }
 
             set
@@ -265,8 +252,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._productUomQty;
-                return result;
+                return this._productUomQty;
             }
 
             set
@@ -280,8 +266,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._productUos;
-                return result;
+                return this._productUos;
             }
 
             set
@@ -295,8 +280,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._productUosQty;
-                return result;
+                return this._productUosQty;
             }
 
             set
@@ -310,8 +294,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._salesmanId;
-                return result;
+                return this._salesmanId;
             }
 
             set
@@ -325,8 +308,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._sequence;
-                return result;
+                return this._sequence;
             }
 
             set
@@ -340,8 +322,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._state;
-                return result;
+                return this._state;
             }
 
             set
@@ -355,8 +336,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Collections.Generic.ICollection<account_tax> result = this._taxIds;
-                return result;
+                return this._taxIds;
             }
 
             set
@@ -370,8 +350,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._thWeight;
-                return result;
+                return this._thWeight;
             }
 
             set
@@ -385,8 +364,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._type;
-                return result;
+                return this._type;
             }
 
             set
@@ -401,8 +379,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                res_partner result = this._addressAllotment;
-                return result;
+                return this._addressAllotment;
             }
 
             set
@@ -417,8 +394,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                res_company result = this._company;
-                return result;
+                return this._company;
             }
 
             set
@@ -433,8 +409,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                sale_order result = this._order;
-                return result;
+                return this._order;
             }
 
             set
@@ -449,8 +424,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                res_partner result = this._orderPartner;
-                return result;
+                return this._orderPartner;
             }
 
             set
@@ -465,8 +439,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                product_product result = this._product;
-                return result;
+                return this._product;
             }
 
             set
@@ -481,8 +454,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                product_uom result = this._productUomRecord;
-                return result;
+                return this._productUomRecord;
             }
 
             set
@@ -497,8 +469,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                product_uom result = this._productUosRecord;
-                return result;
+                return this._productUosRecord;
             }
 
             set
@@ -513,8 +484,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                res_users result = this._salesman;
-                return result;
+                return this._salesman;
             }
 
             set
@@ -583,8 +553,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                int result = this._id;
-                return result;
+                return this._id;
             }
 
             set
@@ -598,8 +567,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._accountId;
-                return result;
+                return this._accountId;
             }
 
             set
@@ -613,8 +581,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._companyId;
-                return result;
+                return this._companyId;
             }
 
             set
@@ -628,8 +595,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._currencyId;
-                return result;
+                return this._currencyId;
             }
 
             set
@@ -644,8 +610,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<System.DateTime> result = this._date;
-                return result;
+                return this._date;
             }
 
             set
@@ -660,8 +625,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<System.DateTime> result = this._dateDue;
-                return result;
+                return this._dateDue;
             }
 
             set
@@ -675,8 +639,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._day;
-                return result;
+                return this._day;
             }
 
             set
@@ -690,8 +653,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._delayToPay;
-                return result;
+                return this._delayToPay;
             }
 
             set
@@ -705,8 +667,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._dueDelay;
-                return result;
+                return this._dueDelay;
             }
 
             set
@@ -720,8 +681,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._journalId;
-                return result;
+                return this._journalId;
             }
 
             set
@@ -735,8 +695,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._month;
-                return result;
+                return this._month;
             }
 
             set
@@ -750,8 +709,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._nbr;
-                return result;
+                return this._nbr;
             }
 
             set
@@ -765,8 +723,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._partnerId;
-                return result;
+                return this._partnerId;
             }
 
             set
@@ -780,8 +737,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._payNow;
-                return result;
+                return this._payNow;
             }
 
             set
@@ -795,8 +751,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._priceTotal;
-                return result;
+                return this._priceTotal;
             }
 
             set
@@ -810,8 +765,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<double> result = this._priceTotalTax;
-                return result;
+                return this._priceTotalTax;
             }
 
             set
@@ -825,8 +779,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._state;
-                return result;
+                return this._state;
             }
 
             set
@@ -840,8 +793,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._type;
-                return result;
+                return this._type;
             }
 
             set
@@ -855,8 +807,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                System.Nullable<int> result = this._userId;
-                return result;
+                return this._userId;
             }
 
             set
@@ -870,8 +821,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                string result = this._year;
-                return result;
+                return this._year;
             }
 
             set
@@ -886,8 +836,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                Renvolix.OpenErpNet.Templates.account_account result = this._account;
-                return result;
+                return this._account;
             }
 
             set
@@ -902,8 +851,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                Renvolix.OpenErpNet.Templates.res_company result = this._company;
-                return result;
+                return this._company;
             }
 
             set
@@ -918,8 +866,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                Renvolix.OpenErpNet.Templates.res_currency result = this._currency;
-                return result;
+                return this._currency;
             }
 
             set
@@ -934,8 +881,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                Renvolix.OpenErpNet.Templates.account_journal result = this._journal;
-                return result;
+                return this._journal;
             }
 
             set
@@ -950,8 +896,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                Renvolix.OpenErpNet.Templates.res_partner result = this._partner;
-                return result;
+                return this._partner;
             }
 
             set
@@ -966,8 +911,7 @@ namespace Renvolix.OpenErpNet.Templates
         {
             get
             {
-                Renvolix.OpenErpNet.Templates.res_users result = this._user;
-                return result;
+                return this._user;
             }
 
             set
