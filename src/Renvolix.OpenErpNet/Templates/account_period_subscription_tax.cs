@@ -865,7 +865,7 @@ namespace Renvolix.OpenErpNet.Templates {
         }
         
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("account_analytic_paid_id")]
-        public account_analytic_account AccountAnalyticPa {
+        public account_analytic_account AccountAnalyticPaid {
             get {
                 return _accountAnalyticPaid;
             }
@@ -885,7 +885,7 @@ namespace Renvolix.OpenErpNet.Templates {
         }
         
         [Renvolix.OpenErpNet.OpenErpForeignKeyAttribute("account_paid_id")]
-        public account_account AccountPa {
+        public account_account AccountPaid {
             get {
                 return _accountPaid;
             }
