@@ -34,13 +34,13 @@ namespace Renvolix.OpenErpNet.Templates
         private int? _wkf_model_id;
         private string _writeId;
 
-        private ir_actions_actions _actionId2;        
-        private ir_actions_server _loopAction2;        
-        private ir_model _modelId2;
-        private ir_model_fields _recordId2;
-        private ir_model _srcmodelId2;
-        private ir_model_fields _triggerObjId2;
-        private ir_model _wkfModelId;
+        private ir_actions_actions _action;        
+        private ir_actions_server _loopActionRecord;        
+        private ir_model _model;
+        private ir_model_fields _record;
+        private ir_model _srcmodel;
+        private ir_model_fields _triggerObj;
+        private ir_model _wkfModel;
 
                 #region Properties
         public int id 
@@ -182,44 +182,44 @@ namespace Renvolix.OpenErpNet.Templates
         [OpenErpForeignKey("action_id")]
         public ir_actions_actions Action 
         { 
-            get { return _actionId2; }
-            set { this._actionId2 = value; }
+            get { return _action; }
+            set { this._action = value; }
         }
         [OpenErpForeignKey("loop_action")]
         public ir_actions_server LoopAction
         {
-            get { return _loopAction2; }
-            set { this._loopAction2 = value; }
+            get { return _loopActionRecord; }
+            set { this._loopActionRecord = value; }
         }
         [OpenErpForeignKey("model_id")]
         public ir_model Model       
         {
-            get { return _modelId2; }
-            set { this._modelId2 = value; }
+            get { return _model; }
+            set { this._model = value; }
         }
         [OpenErpForeignKey("record_id")]
         public ir_model_fields Record
         {
-            get { return _recordId2; }
-            set { this._recordId2 = value; }
+            get { return _record; }
+            set { this._record = value; }
         }
         [OpenErpForeignKey("srcmodel_id")]
         public ir_model Srcmodel
         {
-            get { return _srcmodelId2; }
-            set { this._srcmodelId2 = value; }
+            get { return _srcmodel; }
+            set { this._srcmodel = value; }
         }
         [OpenErpForeignKey("trigger_obj_id")]
         public ir_model_fields TriggerObj
         {
-            get { return _triggerObjId2; }
-            set { this._triggerObjId2 = value; }
+            get { return _triggerObj; }
+            set { this._triggerObj = value; }
         }
         [OpenErpForeignKey("wkf_model_id")]
         public ir_model WkfModel
         {
-            get { return _wkfModelId; }
-            set { this._wkfModelId = value; }
+            get { return _wkfModel; }
+            set { this._wkfModel = value; }
         }
         #endregion
     }

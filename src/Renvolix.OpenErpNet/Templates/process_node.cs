@@ -6,7 +6,7 @@ namespace Renvolix.OpenErpNet.Templates
 	public class process_node
 	{
 		private int _id;
-		private ICollection<process_condition> _process_condition_ids;
+		private ICollection<process_condition> _condition_ids;
 		private bool _flow_start;
 		private string _help_url;
 		private string _kind;
@@ -17,8 +17,8 @@ namespace Renvolix.OpenErpNet.Templates
 		private string _note;
 		private int? _process_id;
 		private int? _subflow_id;
-		private ICollection<process_transition> _process_transition_IN;
-		private ICollection<process_transition> _process_transition_OUT;
+		private ICollection<process_transition> _transition_in;
+		private ICollection<process_transition> _transition_out;
 		private ir_ui_menu _Menu;
 		private ir_model _Model;
 		private process_process _Process;
@@ -40,11 +40,11 @@ namespace Renvolix.OpenErpNet.Templates
 		{ 
 			get 
 			{
-				return _process_condition_ids;
+				return _condition_ids;
 			}
 			set
 			{
-				_process_condition_ids = value;
+				_condition_ids = value;
 			}
 		}
 
@@ -172,11 +172,11 @@ namespace Renvolix.OpenErpNet.Templates
 		{ 
 			get 
 			{
-				return _process_transition_IN;
+				return _transition_in;
 			}
 			set
 			{
-				_process_transition_IN = value;
+				_transition_in = value;
 			}
 		}
 
@@ -184,11 +184,11 @@ namespace Renvolix.OpenErpNet.Templates
 		{ 
 			get 
 			{
-				return _process_transition_OUT;
+				return _transition_out;
 			}
 			set
 			{
-				_process_transition_OUT = value;
+				_transition_out = value;
 			}
 		}
 

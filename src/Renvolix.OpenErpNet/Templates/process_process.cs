@@ -9,7 +9,7 @@ namespace Renvolix.OpenErpNet.Templates
 		private bool _active;
 		private int? _model_id;
 		private string _name;
-		private ICollection<process_node> _process_node_ids;
+		private ICollection<process_node> _node_ids;
 		private string _note;
 		private ir_model _Model;
 
@@ -65,11 +65,11 @@ namespace Renvolix.OpenErpNet.Templates
 		{ 
 			get 
 			{
-				return _process_node_ids;
+				return _node_ids;
 			}
 			set
 			{
-				_process_node_ids = value;
+				_node_ids = value;
 			}
 		}
 

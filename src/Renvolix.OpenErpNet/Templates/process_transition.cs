@@ -6,13 +6,13 @@ namespace Renvolix.OpenErpNet.Templates
 	public class process_transition
 	{
 		private int _id;
-		private ICollection<process_transition_action> _process_transition_action_ids;
-		private ICollection<res_groups> _groups_id;
+		private ICollection<process_transition_action> _action_ids;
+		private ICollection<res_groups> _group_ids;
 		private string _name;
 		private string _note;
 		private int? _source_node_id;
 		private int? _target_node_id;
-		private ICollection<workflow_transition> _workflow_transition_ids;
+		private ICollection<workflow_transition> _transition_ids;
 		private process_node _SourceNode;
 		private process_node _TargetNode;
 
@@ -32,11 +32,11 @@ namespace Renvolix.OpenErpNet.Templates
 		{ 
 			get 
 			{
-				return _process_transition_action_ids;
+				return _action_ids;
 			}
 			set
 			{
-				_process_transition_action_ids = value;
+				_action_ids = value;
 			}
 		}
 
@@ -44,11 +44,11 @@ namespace Renvolix.OpenErpNet.Templates
 		{ 
 			get 
 			{
-				return _groups_id;
+				return _group_ids;
 			}
 			set
 			{
-				_groups_id = value;
+				_group_ids = value;
 			}
 		}
 
@@ -104,11 +104,11 @@ namespace Renvolix.OpenErpNet.Templates
 		{ 
 			get 
 			{
-				return _workflow_transition_ids;
+				return _transition_ids;
 			}
 			set
 			{
-				_workflow_transition_ids = value;
+				_transition_ids = value;
 			}
 		}
 

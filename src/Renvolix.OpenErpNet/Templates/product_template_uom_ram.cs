@@ -252,7 +252,7 @@ namespace Renvolix.OpenErpNet.Templates
 		private Nullable<int> _city;
 		private Nullable<int> _contractId;
 		private string _name;
-		private ram_city _city2;
+		private ram_city _cityRecord;
 		private ram_contract _contract;
 
 
@@ -265,7 +265,7 @@ namespace Renvolix.OpenErpNet.Templates
 		public string name { get { return _name; } set { _name = value; } }
 
 		[OpenErpForeignKey("city")]
-		public ram_city City { get { return _city2; } set { _city2 = value; } }
+		public ram_city City { get { return _cityRecord; } set { _cityRecord = value; } }
 
 		[OpenErpForeignKey("contract_id")]
 		public ram_contract Contract { get { return _contract; } set { _contract = value; } }

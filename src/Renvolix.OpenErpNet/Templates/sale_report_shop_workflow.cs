@@ -31,7 +31,7 @@ namespace Renvolix.OpenErpNet.Templates
         private res_partner _res_partner;
         private product_pricelist _product_pricelist;
         private product_product _product_product;
-        private product_uom _product_uom1;
+        private product_uom _product_uom_record;
         private sale_shop _sale_shop;
         private res_users _res_users;
     
@@ -202,8 +202,8 @@ namespace Renvolix.OpenErpNet.Templates
         [OpenErpForeignKey("product_uom")]
         public product_uom ProductUom
         {
-            get { return _product_uom1; }
-            set { _product_uom1 = value; }
+            get { return _product_uom_record; }
+            set { _product_uom_record = value; }
         }
     
         [OpenErpForeignKey("shop_id")]
@@ -363,18 +363,18 @@ namespace Renvolix.OpenErpNet.Templates
         private Nullable<int> _action_id;
         private bool _flow_start;
         private bool _flow_stop;
-        private ICollection<workflow_transition> _workflow_transitions;
+        private ICollection<workflow_transition> _in_transitions;
         private string _join_mode;
         private string _kind;
         private string _name;
-        private ICollection<workflow_transition> _workflow_transitions1;
+        private ICollection<workflow_transition> _out_transitions;
         private string _signal_send;
         private string _split_mode;
         private Nullable<int> _subflow_id;
         private Nullable<int> _wkf_id;
         private ir_actions_server _ir_actions_server;
         private workflow _workflow;
-        private workflow _workflow1;
+        private workflow _subflow;
     
         public int id
         {
@@ -408,8 +408,8 @@ namespace Renvolix.OpenErpNet.Templates
     
         public ICollection<workflow_transition> in_transitions
         {
-            get { return _workflow_transitions; }
-            set { _workflow_transitions = value; }
+            get { return _in_transitions; }
+            set { _in_transitions = value; }
         }
     
         public string join_mode
@@ -432,8 +432,8 @@ namespace Renvolix.OpenErpNet.Templates
     
         public ICollection<workflow_transition> out_transitions
         {
-            get { return _workflow_transitions1; }
-            set { _workflow_transitions1 = value; }
+            get { return _out_transitions; }
+            set { _out_transitions = value; }
         }
     
         public string signal_send
@@ -470,8 +470,8 @@ namespace Renvolix.OpenErpNet.Templates
         [OpenErpForeignKey("subflow_id")]
         public workflow Subflow
         {
-            get { return _workflow1; }
-            set { _workflow1 = value; }
+            get { return _subflow; }
+            set { _subflow = value; }
         }
     
         [OpenErpForeignKey("wkf_id")]
@@ -540,8 +540,8 @@ namespace Renvolix.OpenErpNet.Templates
         private string _trigger_expr_id;
         private string _trigger_model;
         private Nullable<int> _wkf_id;
-        private workflow_activity _workflow_activity;
-        private workflow_activity _workflow_activity1;
+        private workflow_activity _act_from_record;
+        private workflow_activity _act_to_record;
         private res_groups _res_groups;
         private workflow _workflow;
     
@@ -602,15 +602,15 @@ namespace Renvolix.OpenErpNet.Templates
         [OpenErpForeignKey("act_from")]
         public workflow_activity ActFrom
         {
-            get { return _workflow_activity; }
-            set { _workflow_activity = value; }
+            get { return _act_from_record; }
+            set { _act_from_record = value; }
         }
     
         [OpenErpForeignKey("act_to")]
         public workflow_activity ActTo
         {
-            get { return _workflow_activity1; }
-            set { _workflow_activity1 = value; }
+            get { return _act_to_record; }
+            set { _act_to_record = value; }
         }
     
         [OpenErpForeignKey("group_id")]
