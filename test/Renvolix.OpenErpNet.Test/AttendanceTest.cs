@@ -21,17 +21,17 @@ namespace Renvolix.OpenErpNet.Test
                 };
             var service = new OpenErpService(server, TestSettings.Database, "admin", "admin");
 
-            var employe = service.GetEntities<Employee>(e => e.IdentificationNumber.StartsWith(att.id)).FirstOrDefault();
+            var employee = service.GetEntities<Employee>(e => e.IdentificationNumber.StartsWith(att.id)).FirstOrDefault();
             var attendanceActionValues = new List<string>();
             attendanceActionValues.Add("sign_in");
             attendanceActionValues.Add("sign_out");
             var attendance = service.GetEntities<Attendance>
-                (a => a.EmployeeId == employe.id && a.Date < att.when 
+                (a => a.EmployeeId == employee.id && a.Date < att.when 
                 && attendanceActionValues.Contains(a.Action))
                 .FirstOrDefault();
                 
             var sheet = service.GetEntities<Sheet>(a => a.DateFrom <= att.when && att.when <= a.DateTo 
-                && a.EmployeeId == employe.id ).FirstOrDefault();
+                && a.EmployeeId == employee.id ).FirstOrDefault();
             if (sheet == null)
             {
                 sheet = new Sheet();
@@ -49,13 +49,13 @@ namespace Renvolix.OpenErpNet.Test
                 }
                 sheet.DateTo = day;
 
-                sheet.EmployeeId = employe.id;
-                sheet.UserId = employe.UserId.GetValueOrDefault();
+                sheet.EmployeeId = employee.id;
+                sheet.UserId = employee.UserId.GetValueOrDefault();
 
                 service.AddEntity(sheet);
             }
 
-            var analcAcc = service.GetEntities<AnalyticAccount>(a => a.TermsAndConditions.StartsWith(att.sourceId)).FirstOrDefault();
+            var analyticAccount = service.GetEntities<AnalyticAccount>(a => a.TermsAndConditions.StartsWith(att.sourceId)).FirstOrDefault();
             var newattendance = new Attendance();
 
             if (attendance == null)
@@ -74,17 +74,17 @@ namespace Renvolix.OpenErpNet.Test
                 }
             }
 
-            newattendance.EmployeeId = employe.id;
+            newattendance.EmployeeId = employee.id;
             newattendance.Date = att.when.ToUniversalTime();
 
             if (newattendance.Action.Equals("sign_out"))
             {
                 TimeSpan t = att.when.ToUniversalTime() - attendance.Date;
                 var timesheet = new Timesheet();
-                timesheet.Contract = analcAcc.Id;
+                timesheet.Contract = analyticAccount.Id;
                 timesheet.Description = "";
                 timesheet.TotalTime = Math.Floor(t.TotalHours) + Math.Round((double)t.Minutes / 60, 2);
-                timesheet.UserId = employe.UserId.GetValueOrDefault();
+                timesheet.UserId = employee.UserId.GetValueOrDefault();
                 timesheet.Date = att.when;
                 timesheet.SheetId = sheet.Id;
 
@@ -98,7 +98,6 @@ namespace Renvolix.OpenErpNet.Test
         [TestMethod]
         public void Test_Collection_contains_method()
         {
-            var employe = new Employee();
             var service = new OpenErpService(server, "POLTEST", "admin", "admin");
 
             var attendanceActionValues = new List<string>();

@@ -18,7 +18,7 @@ namespace Renvolix.OpenErpNet.Test
             var entity = new Employee();
             entity.Name = "Test";
 
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             service.AddEntity(entity);
 
@@ -31,7 +31,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_Update_Employee()
         {
             var entity = new Employee();
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             entity = service.GetEntities<Employee>(e => e.Name.Equals("Test")).FirstOrDefault();
 
@@ -48,7 +48,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_Delete_Employee()
         {
             var entity = new Employee();
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             entity = service.GetEntities<Employee>(e => e.Name.Equals("Test")).FirstOrDefault();
 
@@ -62,7 +62,7 @@ namespace Renvolix.OpenErpNet.Test
         [TestMethod]
         public void Test_Include_User_in_employee()
         {
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             var entity = service.GetEntities<Employee>(e => e.Name.Equals("Administrator")).Include(e => e.User);
 
@@ -72,7 +72,7 @@ namespace Renvolix.OpenErpNet.Test
         [TestMethod]
         public void Test_Include_List()
         {
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             var model = service.GetEntities<Model>(e => e.Name.Equals("Models")).Include(e => e.Fields);
 
@@ -84,7 +84,7 @@ namespace Renvolix.OpenErpNet.Test
         [TestMethod]
         public void Test_Equals_Method()
         {
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             var entity = service.GetEntities<Model>(e => e.Id.Equals("1"));
 
@@ -95,7 +95,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_Equals_Operand()
         {
             var entity = new Employee();
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");            
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);            
 
             entity = service.GetEntities<Employee>(e => e.id == 1).FirstOrDefault();
 
@@ -106,7 +106,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_Nullable_values()
         {
             var entity = new Employee();
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             entity = service.GetEntities<Employee>(e => e.id == 1).FirstOrDefault();
 
@@ -119,7 +119,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_String_endswith_method()
         {
             var entity = new Employee();
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             entity = service.GetEntities<Employee>(e => e.Name.EndsWith("trator")).FirstOrDefault();
 
@@ -131,7 +131,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_String_contains_method()
         {
             var entity = new Employee();
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             entity = service.GetEntities<Employee>(e => e.Name.Contains("minis")).FirstOrDefault();
 

@@ -19,7 +19,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_Get_Entity_from_generated()
         {
             IEnumerable<product_product> entities = null;
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             var entity = service.GetEntities<product_product>(e => true);
 
@@ -32,7 +32,7 @@ namespace Renvolix.OpenErpNet.Test
         public void Test_Get_Employes_from_generated()
         {
             IEnumerable<hr_employee> entities = null;
-            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, "admin", "admin");
+            var service = new OpenErpService(OpenErpServer, OpenerpDataBase, OpenerpUser, OpenerpPass);
 
             entities = service.GetEntities<hr_employee>(e => true);
 
