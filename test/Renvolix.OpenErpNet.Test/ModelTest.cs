@@ -88,7 +88,7 @@ namespace Renvolix.OpenErpNet.Test
 
             var entity = service.GetEntities<Model>(e => e.Id.Equals("1"));
 
-            Assert.IsNotNull(entity);
+            Assert.AreEqual(1, entity.Single().Id);
         }
 
         [TestMethod]

@@ -25,7 +25,7 @@ namespace Renvolix.OpenErpNet.Test
 
             entities = entity.Include(e => e.message_ids);
 
-            Assert.IsNotNull(entities);
+            Assert.AreEqual("<p>Product created</p>", entities.Single().message_ids.First().body);
         }
 
         [TestMethod]
